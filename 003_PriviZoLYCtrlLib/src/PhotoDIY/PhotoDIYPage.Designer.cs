@@ -1,0 +1,65 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace PriviZo.LY.CtrlLib.PhotoDIY
+{
+    public partial class PhotoDIYPage
+    {
+        /// <summary> 
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary> 
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region 组件设计器生成的代码
+
+        /// <summary> 
+        /// 设计器支持所需的方法 - 不要
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.panSplit = new System.Windows.Forms.Panel();
+            this.panMenu = new System.Windows.Forms.Panel();
+            this.panContent = new System.Windows.Forms.Panel();
+            this.panContent.MouseEnter += new System.EventHandler(this.panContent_MouseEnter);
+            this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
+
+            this.picSplit = new System.Windows.Forms.PictureBox();
+            this.panTabPhoto = new System.Windows.Forms.Panel();
+            this.panTabPage = new System.Windows.Forms.Panel();
+            this.panTabTemp = new System.Windows.Forms.Panel();
+
+            this.Controls.AddRange(new System.Windows.Forms.Control[]{
+                panTabTemp, panTabPage, panTabPhoto, picSplit, 
+                panContent, 
+                panMenu, panSplit});
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.Panel panSplit;
+        private System.Windows.Forms.Panel panMenu;
+        private System.Windows.Forms.Panel panContent;
+        private System.Windows.Forms.ToolTip toolTip1;
+        private System.Windows.Forms.PictureBox picSplit;
+        private System.Windows.Forms.Panel panTabPhoto;
+        private System.Windows.Forms.Panel panTabPage;
+        private System.Windows.Forms.Panel panTabTemp;
+    }
+}

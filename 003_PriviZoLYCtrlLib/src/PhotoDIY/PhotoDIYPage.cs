@@ -1,0 +1,97 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using PriviZo.LY.Resources;
+
+namespace PriviZo.LY.CtrlLib.PhotoDIY
+{
+    public partial class PhotoDIYPage : UserControl
+    {
+        /// <summary>
+        /// Tab... values switch the bottom tabs; Menu... values are button commands in those tabs.
+        /// </summary>
+        public enum MenuType
+        {
+            TabPhoto,
+            TabPage,
+            TabTemplate,
+            MenuPhotoAdd,
+            MenuPhotoTake,
+            MenuPhotoHide,
+            MenuPhotoAutoLayout,
+            MenuPageAdd,
+            MenuPageDel
+        }
+        /// <summary>
+        /// Photo thumbnails for the photo tab; null until set.
+        /// </summary>
+        public List<string> ThumbNailsList { set; get; }
+        /// <summary>
+        /// Page thumbnails for the page tab; null until set.
+        /// </summary>
+        public List<string> PageThumbList { set; get; }
+
+        #region 声明变量
+        /// <summary>
+        /// Images ending in 1 and 2 come in pairs, one per button state.
+        /// </summary>
+        protected Image imgMnuBg = PriviZo.LY.Resources.ImageResLoader.GetResource("DIY_BottomMnuBg");
+        protected Image imgSplit = PriviZo.LY.Resources.ImageResLoader.GetResource("DIY_HSplit");
+        protected Image imgMnu = PriviZo.LY.Resources.ImageResLoader.GetResource("DIY_BottomMnu");
+        protected Image imgMnuSel = PriviZo.LY.Resources.ImageResLoader.GetResource("DIY_BottomMnuSel");
+        /// <summary>
+        /// Images for the split toggle: Hide when the panel is open, Show when it is collapsed.
+        /// </summary>
+        protected Image imgHide1 = PriviZo.LY.Resources.ImageResLoader.GetResource("DIY_VSplitHide1");
+        protected Image imgHide2 = PriviZo.LY.Resources.ImageResLoader.GetResource("DIY_VSplitHide2");
+        protected Image imgShow1 = PriviZo.LY.Resources.ImageResLoader.GetResource("DIY_VSplitShow1");
+        protected Image imgShow2 = PriviZo.LY.Resources.ImageResLoader.GetResource("DIY_VSplitShow2");
+        protected Image imgAddPhoto1 = PriviZo.LY.Resources.ImageResLoader.GetResource("DIY_AddPhoto1");
+        protected Image imgAddPhoto2 = PriviZo.LY.Resources.ImageResLoader.GetResource("DIY_AddPhoto2");
+        protected Image imgAutoLayout1 = PriviZo.LY.Resources.ImageResLoader.GetResource("DIY_AutoLayout1");
+        protected Image imgAutoLayout2 = PriviZo.LY.Resources.ImageResLoader.GetResource("DIY_AutoLayout2");
+        protected Image imgTakePhoto1 = PriviZo.LY.Resources.ImageResLoader.GetResource("DIY_Photo1");
+        protected Image imgTakePhoto2 = PriviZo.LY.Resources.ImageResLoader.GetResource("DIY_Photo2");
+        protected Image imgVLine = PriviZo.LY.Resources.ImageResLoader.GetResource("DIY_VLine");
+        protected Image imgPageAdd1 = PriviZo.LY.Resources.ImageResLoader.GetResource("DIY_PageAdd1");
+        protected Image imgPageAdd2 = PriviZo.LY.Resources.ImageResLoader.GetResource("DIY_PageAdd2");
+        protected Image imgPageDel1 = PriviZo.LY.Resources.ImageResLoader.GetResource("DIY_PageDel1");
+        protected Image imgPageDel2 = PriviZo.LY.Resources.ImageResLoader.GetResource("DIY_PageDel2");
+        #endregion
+
+
+        #region 页面菜单事件
+        /// <summary>
+        /// 当切分栏按钮被点击的事件，比如：添加照片，加入所有照片等等的按钮被点击
+        /// </summary>
+        public event SplitMouseClickHandler SplitMouseClickEvent;
+        /// <summary>
+        /// Raised for split bar buttons such as add photo or auto layout.
+        /// </summary>
+        public delegate void SplitMouseClickHandler(object sender, EventArgs e);
+        #endregion
+
+        /// <summary>
+        /// Tab content controls, keyed by string so each is created once and reused.
+        /// </summary>
+        Dictionary<string, UserControl> dicTabPge = new Dictionary<string, UserControl>();
+
+        /// <summary>
+        /// 初始化
+        /// </summary>
+        public PhotoDIYPage()
+        {
+            InitializeComponent();
+
+            // Fixed starting width, the same as PhotoDIYMenu.
+            this.Width = 800;
+        }
+
+        private void panContent_MouseEnter(object sender, EventArgs e)
+        {
+            // Focus lets the mouse wheel scroll the content panel.
+            this.panContent.Focus();
+        }
+    }
+}

@@ -1,0 +1,103 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+using PriviZo.LY.CtrlLib.ImgGdi;
+using PriviZo.LY.Utility.BaseHelper;
+using PriviZo.LY.Resources;
+using System.ComponentModel;
+
+namespace PriviZo.ImgHelper.GDI
+{
+    ///<summary>
+    ///在UserControl图片层图片层图片
+    ///</summary>
+    [ToolboxItem(true)]
+    [DesignTimeVisible(true)]
+    public partial class ImgLayerSet : UserControl
+    {
+        private IContainer components;
+        private bool isMouseEnter = false;
+        private bool isMouseClick = false;
+        private bool isMoveImg;
+        private Bitmap bgImage;
+        private Bitmap layerImage;
+        private Dictionary<string, Image> _dicImg;              // 设置入口
+        private int orgWidth;                                   // 初始化宽度
+        private int orgHeight;                                  // 初始化高度
+        private int orgX;                                       // 初始化横坐标
+        private int orgY;                                       // 初始化纵坐标
+        protected Image imgTips = ImageResLoader.GetResource("LayoutTips");
+        public decimal scaling = 1;
+        private List<ImgLayerData> lstLayer = new List<ImgLayerData>();
+        private ImgScaleLayer _scaleLayer = new ImgScaleLayer();
+        private Point selfLocation = new Point();
+        private Point mouseLocation = new Point();
+
+        public ImgLayerSet(int orgX, int orgY, int orgWidth, int orgHeight, decimal scale, Dictionary<string, Image> dicImg)
+        {
+            this.orgX = orgX;
+            this.orgY = orgY;
+            this.orgWidth = orgWidth;
+            this.orgHeight = orgHeight;
+            this._dicImg = dicImg;
+            InitializeComponent();
+            // UserPaint with AllPaintingInWmPaint and OptimizedDoubleBuffer draws through one back
+            // buffer to avoid flicker. SupportsTransparentBackColor must be set before BackColor
+            // becomes Transparent, or that assignment throws.
+            SetStyle(ControlStyles.UserPaint|ControlStyles.ResizeRedraw | ControlStyles.SupportsTransparentBackColor |
+                ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer, true);
+            // With Opaque off, the background is painted first, which the transparent back colour
+            // needs.
+            SetStyle(ControlStyles.Opaque, false);
+            BackColor = Color.Transparent;
+
+            this.Leave += new EventHandler(ImgLayerSet_Leave);
+            this.MouseClick += new MouseEventHandler(ImgLayerSet_MouseClick);
+            this.MouseEnter += new EventHandler(ImgLayerSet_MouseEnter);
+            this.MouseLeave += new EventHandler(ImgLayerSet_MouseLeave);
+
+            // Runs last, after the styles and handlers are in place.
+            InitCtrl(scale);
+        }
+
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(e);
+            // Any button release ends a move.
+            isMoveImg = false;
+        }
+
+        /// <summary>
+        /// Reapplies the layout for the new scale, then queues a repaint.
+        /// </summary>
+        public void AutoSizeCtrl(decimal scale)
+        {
+            InitCtrl(scale);
+            Invalidate();
+        }
+
+        void ImgLayerSet_MouseEnter(object sender, EventArgs e)
+        {
+            isMouseEnter = true;
+            this.Invalidate();
+        }
+        void ImgLayerSet_MouseLeave(object sender, EventArgs e)
+        {
+            // Invalidate only queues a repaint, so painting already sees the cleared flag.
+            this.Invalidate();
+            isMouseEnter = false;
+        }
+        void ImgLayerSet_MouseClick(object sender, MouseEventArgs e)
+        {
+            isMouseClick = true;
+            this.Invalidate();
+        }
+        void ImgLayerSet_Leave(object sender, EventArgs e)
+        {
+            this.Invalidate();
+            // Leave means focus moved away, not the mouse. It clears the click state.
+            isMouseClick = false;
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace PriviZo.LY.CtrlLib
+{
+    /// <summary>
+    /// Empty internal helper type.
+    /// </summary>
+    internal class RenderHelper
+    {
+    }
+}
