@@ -1,6 +1,4 @@
 using PriviZo.LY.UtilLib;
-using PriviZo.LY.BaseService;
-using NetShell;
 
 namespace PriviZo.LY.Client
 {

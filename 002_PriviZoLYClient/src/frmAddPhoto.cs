@@ -3,11 +3,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using PriviZo.LY.Resources;
-using PriviZo.LY.Provider;
 using PriviZo.LY.UtilLib;
 using PriviZo.LY.Utility;
 using PriviZo.LY.BaseForm;
-using PriviZo.LY.Json;
 
 namespace PriviZo.LY.Client
 {

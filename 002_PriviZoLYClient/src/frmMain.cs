@@ -8,7 +8,6 @@ using PriviZo.LY.Utility;
 using PriviZo.LY.UtilLib;
 using PriviZo.LY.CtrlLib;
 using PriviZo.LY.BaseForm;
-using PriviZo.LY.BaseForm.Services;
 
 
 namespace PriviZo.LY.Client

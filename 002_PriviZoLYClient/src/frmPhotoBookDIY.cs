@@ -9,8 +9,6 @@ using PriviZo.LY.CtrlLib;
 using PriviZo.LY.Utility;
 using PriviZo.LY.BaseForm;
 using System.Drawing.Drawing2D;
-using PriviZo.LY.Asynchroniz.TaskFactory;
-using PriviZo.LY.Asynchroniz;
 
 namespace PriviZo.LY.Client
 {

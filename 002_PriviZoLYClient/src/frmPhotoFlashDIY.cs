@@ -4,9 +4,7 @@ using PriviZo.LY.Resources;
 using PriviZo.LY.UtilLib;
 using PriviZo.LY.Utility;
 using PriviZo.LY.CtrlLib;
-using PriviZo.LY.Asynchroniz;
 using PriviZo.LY.BaseForm;
-using PriviZo.LY.BaseForm.Services;
 using System.Drawing.Drawing2D;
 
 

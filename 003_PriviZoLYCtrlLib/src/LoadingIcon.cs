@@ -1,6 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
-using PriviZo.LY.Utility.BaseHelper;
+using static PriviZo.LY.Utility.BaseHelper;
 using PriviZo.LY.Resources;
 
 namespace PriviZo.LY.CtrlLib

@@ -3,11 +3,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using PriviZo.ND91Market.BizWebService.BLL;
-using PriviZo.ND91Market.BizWebService.Model;
 using PriviZo.LY.Utility;
 using PriviZo.LY.UtilLib;
-using PriviZo.ModuleConfigs;
 using PriviZo.LY.Resources;
 
 namespace PriviZo.LY.CtrlLib

@@ -4,12 +4,6 @@ using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Security.Cryptography;
-using SOLBEVEL.Cloud.Core;
-using SOLBEVEL.Cloud.Core.Entity;
-using SOLBEVEL.Cloud.Service.GWSystem;
-using PriviZo.LY.ClassLib;
-using PriviZo.LY.ModuleConfigs;
-using SharpSvn;
 using Microsoft.Win32;
 using PriviZo.LY.CtrlLib;
 #endregion

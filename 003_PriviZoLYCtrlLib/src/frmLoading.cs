@@ -12,7 +12,7 @@ namespace PriviZo.LY.CtrlLib
         /// <summary>
         /// Loaded in a field initializer, before the constructor runs.
         /// </summary>
-        Image imgLoad = ImageResLoader.GetResource("loading");
+        Image imgLoad = ImageResLoader.GetResource("Loading");
 
         public frmLoading()
         {

@@ -4,8 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using PriviZo.LY.Resources;
-using PriviZo.LY.Utility.BaseHelper;
-using PriviZo.LY.Utility.EnvironmentHelper;
+using static PriviZo.LY.Utility.BaseHelper;
 
 namespace PriviZo.LY.CtrlLib
 {

@@ -75,7 +75,7 @@ namespace PriviZo.LY.Resources
         /// <typeparam name="T">资源类型</typeparam>
         /// <param name="keys">资源的键</param>
         /// <returns>资源集</returns>
-        public static Dictionary<String, T> GetResourceSet<T>(String[] keys)
+        public static Dictionary<String, T> GetResourceSet<T>(params String[] keys)
         {
             Dictionary<String, T> results = new Dictionary<string, T>();
 

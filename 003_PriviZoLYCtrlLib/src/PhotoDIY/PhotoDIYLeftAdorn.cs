@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using PriviZo.LY.Utility;
-using PriviZo.ND91Market.BizWebService.BLL;
-using PriviZo.ND91Market.BizWebService.Model;
 using PriviZo.LY.Resources;
 
 namespace PriviZo.LY.CtrlLib.PhotoDIY

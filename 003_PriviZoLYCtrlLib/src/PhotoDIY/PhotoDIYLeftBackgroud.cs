@@ -2,13 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using SOLBEVEL.Cloud.Core.Entity;
-using SOLBEVEL.Cloud.Service.GWPhotoBook;
-using SOLBEVEL.Cloud.Core;
 using PriviZo.LY.Utility;
-using PriviZo.ND91Market.BizWebService.BLL;
-using PriviZo.ND91Market.BizWebService.Model;
-using PriviZo.LY.ClassLib;
 using PriviZo.LY.Resources;
 
 namespace PriviZo.LY.CtrlLib.PhotoDIY

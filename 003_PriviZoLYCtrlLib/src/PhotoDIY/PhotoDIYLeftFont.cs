@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using PriviZo.LY.Utility;
 using PriviZo.LY.Resources;
-using PriviZo.ND91Market.BizWebService.BLL;
-using PriviZo.ND91Market.BizWebService.Model;
 
 namespace PriviZo.LY.CtrlLib.PhotoDIY
 {

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic; 
 using System.Drawing; 
 using System.Windows.Forms; 
-using PriviZo.ND91Market.BizWebService.BLL;
-using PriviZo.ND91Market.BizWebService.Model;
 using PriviZo.LY.Utility;
 using PriviZo.LY.Resources;
 

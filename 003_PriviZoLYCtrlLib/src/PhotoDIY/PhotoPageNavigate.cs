@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
-using PriviZo.LY.DeviceDomain;
 using PriviZo.LY.Resources;
 
 namespace PriviZo.LY.CtrlLib.PhotoDIY

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using PriviZo.LY.CtrlLib.ImgGdi;
-using PriviZo.LY.Utility.BaseHelper;
+using static PriviZo.LY.Utility.BaseHelper;
 using PriviZo.LY.Resources;
 using System.ComponentModel;
 
