@@ -57,5 +57,71 @@ namespace PriviZo.LY.CtrlLib
             // resizes the control.
             this.Width = imgBg.Width;
         }
+
+        /// <summary>
+        /// 每个分类一项，项之间加分隔图片
+        /// </summary>
+        private void CatalogCtrl_Load(object sender, EventArgs e)
+        {
+            if (CataItem == null)
+            {
+                return;
+            }
+            foreach (CatalogItem item in CataItem)
+            {
+                Label lab = new Label();
+                lab.Tag = item;
+                lab.Text = item.Name;
+                lab.Font = txtFont;
+                lab.TextAlign = ContentAlignment.MiddleCenter;
+                lab.Margin = new Padding(0);
+                lab.Size = imgBg.Size;
+                lab.Cursor = Cursors.Hand;
+                lab.Click += new EventHandler(CatalogEntry_Click);
+                flowLayoutPanel1.Controls.Add(lab);
+
+                PictureBox split = new PictureBox();
+                split.Image = imgBgSplit;
+                split.Size = imgBgSplit.Size;
+                split.Margin = new Padding(0);
+                flowLayoutPanel1.Controls.Add(split);
+            }
+            ShowEntries(null);
+        }
+
+        private void CatalogEntry_Click(object sender, EventArgs e)
+        {
+            Label lab = (Label)sender;
+            ShowEntries(lab);
+            if (CatalogItem_OnClick != null)
+            {
+                CatalogItem_OnClick(lab.Tag, e);
+            }
+        }
+
+        /// <summary>
+        /// 选中项用选中图片，其余按热门、新品、单双行取背景
+        /// </summary>
+        private void ShowEntries(Label selected)
+        {
+            int i = 0;
+            foreach (Control ctl in flowLayoutPanel1.Controls)
+            {
+                CatalogItem item = ctl.Tag as CatalogItem;
+                if (item == null)
+                {
+                    continue;
+                }
+                if (ctl == selected)
+                {
+                    ctl.BackgroundImage = item.IsHot ? imgSelHot : item.IsNew ? imgSelNew : imgSel;
+                }
+                else
+                {
+                    ctl.BackgroundImage = item.IsHot ? imgBgHot : item.IsNew ? imgBgNew : (i % 2 == 0 ? imgBg : imgBg2);
+                }
+                i++;
+            }
+        }
     }
 }

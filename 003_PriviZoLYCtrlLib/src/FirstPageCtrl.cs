@@ -87,6 +87,97 @@ namespace PriviZo.LY.CtrlLib
         }
 
         /// <summary>
+        /// 第一次显示时加入五个产品按钮和开始制作按钮
+        /// </summary>
+        private void FirstPageCtrl_VisibleChanged(object sender, EventArgs e)
+        {
+            if (!Visible || _isLoaded)
+            {
+                return;
+            }
+            _isLoaded = true;
+            AddMenuPic("PhotoBook", imgFpPhotoBook, imgFpPhotoBook1, imgFpPhotoBook2);
+            AddMenuPic("PrintBook", imgFpPrintBook, imgFpPrintBook1, imgFpPrintBook2);
+            AddMenuPic("Silver", imgFpSilver, imgFpSilver1, imgFpSilver2);
+            AddMenuPic("CelBook", imgFpCelBook, imgFpCelBook1, imgFpCelBook2);
+            AddMenuPic("Mobile", imgFpMobile, imgFpMobile1, imgFpMobile2);
+
+            picStartMake = new PictureBox();
+            picStartMake.Name = "StartMake";
+            picStartMake.Image = imgFpStartMake1;
+            picStartMake.Size = imgFpStartMake1.Size;
+            picStartMake.Cursor = Cursors.Hand;
+            picStartMake.MouseEnter += (s, ev) => picStartMake.Image = imgFpStartMake2;
+            picStartMake.MouseDown += (s, ev) => picStartMake.Image = imgFpStartMake3;
+            picStartMake.MouseLeave += (s, ev) => picStartMake.Image = imgFpStartMake1;
+            picStartMake.Click += (s, ev) => StartMakeEvent?.Invoke(picCurrSelMenu, ev);
+            panLeft.Controls.Add(picStartMake);
+
+            SelectMenu(_listMenuPic[0]);
+            FirstPageCtrl_Resize(this, EventArgs.Empty);
+            _timer.Start();
+        }
+
+        private void AddMenuPic(string name, Image img, Image img1, Image img2)
+        {
+            PictureBox pic = new PictureBox();
+            pic.Name = name;
+            pic.Tag = new Image[] { img, img1, img2 };
+            pic.Image = img;
+            pic.Size = img.Size;
+            pic.Cursor = Cursors.Hand;
+            pic.MouseEnter += (s, e) =>
+            {
+                _timer.Stop();
+                pic.Image = img1;
+            };
+            pic.MouseLeave += new EventHandler(PicBoxButton_MouseLeave);
+            pic.Click += (s, e) => SelectMenu(pic);
+            _listMenuPic.Add(pic);
+            panLeft.Controls.Add(pic);
+        }
+
+        /// <summary>
+        /// 选中产品，在右边显示，并让它闪烁
+        /// </summary>
+        private void SelectMenu(PictureBox pic)
+        {
+            picCurrSelMenu = pic;
+            _blinkIndex = _listMenuPic.IndexOf(pic);
+            picGoods.Image = ((Image[])pic.Tag)[0];
+        }
+
+        /// <summary>
+        /// 闪烁的图标在两张图片间切换，其余恢复原图
+        /// </summary>
+        private void _timer_Tick(object sender, EventArgs e)
+        {
+            for (int i = 0; i < _listMenuPic.Count; i++)
+            {
+                Image[] imgs = (Image[])_listMenuPic[i].Tag;
+                _listMenuPic[i].Image = i != _blinkIndex ? imgs[0] : _listMenuPic[i].Image == imgs[1] ? imgs[2] : imgs[1];
+            }
+        }
+
+        /// <summary>
+        /// 产品按钮从上往下排，开始制作按钮在左下，商品图填满右边
+        /// </summary>
+        private void FirstPageCtrl_Resize(object sender, EventArgs e)
+        {
+            int y = 20;
+            foreach (PictureBox pic in _listMenuPic)
+            {
+                pic.Location = new Point((panLeft.Width - pic.Width) / 2, y);
+                y += pic.Height + 10;
+            }
+            if (picStartMake != null)
+            {
+                picStartMake.Location = new Point((panLeft.Width - picStartMake.Width) / 2, Math.Max(y, panLeft.Height - picStartMake.Height - 20));
+            }
+            picGoods.Size = new Size(Math.Max(panRight.Width - 20, 0), Math.Max(panRight.Height - 32, 0));
+        }
+
+        /// <summary>
         /// 按钮高亮切换
         /// </summary>
         /// <param name="sender"></param>

@@ -113,6 +113,15 @@ namespace PriviZo.LY.CtrlLib
             this.TransparencyKey = transparentColor;
         }
 
+        protected override void WndProc(ref Message m)
+        {
+            base.WndProc(ref m);
+            if (m.Msg == WM_DWMCOMPOSITIONCHANGED && DWMCompositionChanged != null)
+            {
+                DWMCompositionChanged(this, EventArgs.Empty);
+            }
+        }
+
 
         #endregion
     }

@@ -187,5 +187,30 @@ namespace PriviZo.LY.CtrlLib
         }
 
         #endregion
+
+        /// <summary>
+        /// 显示缓存的网页（若有），否则打开网址
+        /// </summary>
+        private void Init()
+        {
+            if (_isShowLoading)
+            {
+                _picLoad.Show();
+            }
+            webBrowser1.ProgressChanged += (s, e) => DownloadProgressChangedEvent?.Invoke(this, e);
+            webBrowser1.DocumentCompleted += new WebBrowserDocumentCompletedEventHandler(webBrowser1_DocumentCompleted);
+            webBrowser1.Navigate(File.Exists(_webLocalFullFile) ? _webLocalFullFile : _webUrl);
+        }
+
+        private void webBrowser1_DocumentCompleted(object sender, WebBrowserDocumentCompletedEventArgs e)
+        {
+            _picLoad.Hide();
+            // 保存网站首页的源文件到缓存
+            if (_htmlFileName != "")
+            {
+                File.WriteAllText(_webLocalFullFile, webBrowser1.DocumentText);
+            }
+            DownloadDataCompletedEvent?.Invoke(this, e);
+        }
     }
 }

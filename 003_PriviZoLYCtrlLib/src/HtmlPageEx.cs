@@ -123,6 +123,21 @@ namespace PriviZo.LY.CtrlLib
             // Runs last, after the step bar is in place.
             Init();
         }
+
+        private void Init()
+        {
+            if (_isShowLoading)
+            {
+                _picLoad.Show();
+            }
+            webBrowser1.ProgressChanged += (s, e) => DownloadProgressChangedEvent?.Invoke(this, e);
+            webBrowser1.DocumentCompleted += (s, e) =>
+            {
+                _picLoad.Hide();
+                DownloadDataCompletedEvent?.Invoke(this, e);
+            };
+            webBrowser1.Navigate(_webUrl);
+        }
        
 
         #endregion

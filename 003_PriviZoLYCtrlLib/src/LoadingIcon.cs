@@ -58,6 +58,49 @@ namespace PriviZo.LY.CtrlLib
         }
 
         /// <summary>
+        /// 把指定大小的加载图片放到控件上，先隐藏
+        /// </summary>
+        private void Init(Control ctl, Color backColor, Size imgSize)
+        {
+            _ctl = ctl;
+            _picLoad = GetLoading(backColor, imgSize);
+            _picLoad.Location = CenterPoint;
+            _picLoad.Visible = false;
+            ctl.Controls.Add(_picLoad);
+        }
+
+        /// <summary>
+        /// 取得加载图片
+        /// </summary>
+        public static PictureBox GetLoading(Color backColor, Size imgSize)
+        {
+            PictureBox pic = new PictureBox();
+            pic.BackColor = backColor;
+            pic.Size = imgSize;
+            pic.SizeMode = PictureBoxSizeMode.Zoom;
+            pic.Image = imgLoad;
+            return pic;
+        }
+
+        /// <summary>
+        /// 在控件中点（或指定位置）显示加载图片
+        /// </summary>
+        public void Show()
+        {
+            _picLoad.Location = _defPoint.IsEmpty ? CenterPoint : _defPoint;
+            _picLoad.Visible = true;
+            _picLoad.BringToFront();
+        }
+
+        /// <summary>
+        /// 隐藏加载图片
+        /// </summary>
+        public void Hide()
+        {
+            _picLoad.Visible = false;
+        }
+
+        /// <summary>
         /// 取得图片显的中点位置
         /// </summary>
         private Point CenterPoint

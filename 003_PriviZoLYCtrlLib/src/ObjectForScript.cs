@@ -71,5 +71,57 @@ namespace PriviZo.LY.CtrlLib
         /// 定义执行C#函数回调事件
         /// </summary>
         public event LogoutHandler LogoutEvent;
+
+        /// <summary>
+        /// 脚本调用：执行C#函数
+        /// </summary>
+        public void ExecCsMethod(string methodName, string args)
+        {
+            ExecCsMethodEvent?.Invoke(Sender, new ExecCsMethodEventArgs(methodName, args));
+        }
+
+        /// <summary>
+        /// 脚本调用：执行C#函数并取回结果
+        /// </summary>
+        public string ExecCsMethodEx(string methodName, string args)
+        {
+            ExecCsMethodExEventArgs e = new ExecCsMethodExEventArgs(methodName, args);
+            ExecCsMethodExEvent?.Invoke(Sender, e);
+            return e.Result;
+        }
+
+        /// <summary>
+        /// 脚本调用：取得登录Cookie
+        /// </summary>
+        public string GetCookie()
+        {
+            GetCookieEventArgs e = new GetCookieEventArgs();
+            GetCookieEvent?.Invoke(Sender, e);
+            return e.CookieString;
+        }
+
+        /// <summary>
+        /// 脚本调用：重新登录
+        /// </summary>
+        public void Relogin()
+        {
+            ReloginEvent?.Invoke(Sender, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// 脚本调用：开始打印作品
+        /// </summary>
+        public void StartPrint(string worksId)
+        {
+            StartPrintEvent?.Invoke(Sender, new StartPrintEventArgs(worksId));
+        }
+
+        /// <summary>
+        /// 脚本调用：注销
+        /// </summary>
+        public void Logout(string userName)
+        {
+            LogoutEvent?.Invoke(Sender, new LogoutEventArgs(userName));
+        }
     } 
 }

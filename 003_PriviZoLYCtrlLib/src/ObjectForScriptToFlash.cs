@@ -26,5 +26,13 @@ namespace PriviZo.LY.CtrlLib
         public ObjectForScriptToFlash()
         {
         }
+
+        /// <summary>
+        /// Flash调用：向客户端发送命令
+        /// </summary>
+        public void FlashToPcClient(string command, params object[] args)
+        {
+            FlashToPcClientEvent?.Invoke(command, args);
+        }
     }
 }

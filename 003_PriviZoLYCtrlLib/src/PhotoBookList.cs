@@ -100,6 +100,85 @@ namespace PriviZo.LY.CtrlLib
             // The wheel handler is added here because the designer code does not add it.
             flpContent.MouseWheel += new MouseEventHandler(flpContent_MouseWheel);
         }
+        private void PhotoBookList_Load(object sender, EventArgs e)
+        {
+            LoadRecords();
+        }
+
+        /// <summary>
+        /// 按排序方式取下一批 recordNum 个产品加入列表，每行 rowCtrlNum 个
+        /// </summary>
+        private void LoadRecords()
+        {
+            if (CataItem == null || offsetNum >= CataItem.Count)
+            {
+                return;
+            }
+            isLoading = true;
+            List<CatalogItem> items = new List<CatalogItem>(CataItem);
+            switch (_orderType)
+            {
+                case GoodsOrderType.SaleNum: items.Sort((a, b) => b.SaleNum.CompareTo(a.SaleNum)); break;
+                case GoodsOrderType.PriceAsc: items.Sort((a, b) => a.Price.CompareTo(b.Price)); break;
+                case GoodsOrderType.PriceDesc: items.Sort((a, b) => b.Price.CompareTo(a.Price)); break;
+                default: items.Sort((a, b) => b.AddTime.CompareTo(a.AddTime)); break;
+            }
+            int width = (flpContent.ClientSize.Width - SystemInformation.VerticalScrollBarWidth) / rowCtrlNum - 6;
+            int side = (int)Math.Sqrt(picArea);
+            for (int i = offsetNum; i < Math.Min(offsetNum + recordNum, items.Count); i++)
+            {
+                CatalogItem item = items[i];
+                PictureBox pic = new PictureBox();
+                pic.Size = new Size(width, side + 24);
+                pic.Cursor = Cursors.Hand;
+                pic.Paint += (s, ev) =>
+                {
+                    if (item.Picture != null)
+                    {
+                        // 按图片比例缩放到面积 picArea
+                        double k = Math.Sqrt(picArea / ((double)item.Picture.Width * item.Picture.Height));
+                        int w = (int)(item.Picture.Width * k), h = (int)(item.Picture.Height * k);
+                        ev.Graphics.DrawImage(item.Picture, (pic.Width - w) / 2, (side - h) / 2, w, h);
+                    }
+                    TextRenderer.DrawText(ev.Graphics, item.Name + "  ￥" + item.Price, Font,
+                        new Rectangle(0, side, pic.Width, 24), ForeColor);
+                };
+                pic.MouseEnter += (s, ev) => PictureBoxEx_MouseEnterEvent();
+                pic.Click += (s, ev) => PhotoItemClickEvent?.Invoke(this, item);
+                flpContent.Controls.Add(pic);
+            }
+            offsetNum += recordNum;
+            isLoading = false;
+        }
+
+        /// <summary>
+        /// 排序方式改变时从第一页重新加载
+        /// </summary>
+        private void SortButton_OnClick(object sender, GoodsOrderType orderType)
+        {
+            _orderType = orderType;
+            offsetNum = 0;
+            flpContent.Controls.Clear();
+            LoadRecords();
+        }
+
+        /// <summary>
+        /// 滚到底时加载下一批
+        /// </summary>
+        private void flpContent_MouseWheel(object sender, MouseEventArgs e)
+        {
+            VScrollProperties v = flpContent.VerticalScroll;
+            if (e.Delta < 0 && !isLoading && (!v.Visible || v.Value + flpContent.ClientSize.Height >= v.Maximum - 1))
+            {
+                LoadRecords();
+            }
+        }
+
+        private void flpContent_Click(object sender, EventArgs e)
+        {
+            flpContent.Focus();
+        }
+
         #region ui
         /// <summary>
         /// All three handlers call the click handler so the list gets focus and the wheel scrolls

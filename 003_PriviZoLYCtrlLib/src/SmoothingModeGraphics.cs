@@ -37,5 +37,13 @@ namespace PriviZo.LY.CtrlLib
             _oldMode = graphics.SmoothingMode;
             graphics.SmoothingMode = newMode;
         }
+
+        /// <summary>
+        /// 恢复原来的渲染质量
+        /// </summary>
+        public void Dispose()
+        {
+            _graphics.SmoothingMode = _oldMode;
+        }
     }
 }

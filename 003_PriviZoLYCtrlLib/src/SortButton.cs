@@ -38,5 +38,31 @@ namespace PriviZo.LY.CtrlLib
         }
         #endregion
 
+        /// <summary>
+        /// 显示选中的排序方式
+        /// </summary>
+        public void SetButtonStyle(GoodsOrderType style)
+        {
+            _defaultStyle = style;
+            switch (style)
+            {
+                case GoodsOrderType.SaleNum: BackgroundImage = imgOrder21; break;
+                case GoodsOrderType.PriceAsc: BackgroundImage = imgOrder31; break;
+                case GoodsOrderType.PriceDesc: BackgroundImage = imgOrder32; break;
+                default: BackgroundImage = imgOrder11; break;
+            }
+        }
+
+        /// <summary>
+        /// 三段：时间、销量、价格（再点价格切换升降序）
+        /// </summary>
+        private void SortButton_MouseClick(object sender, MouseEventArgs e)
+        {
+            int part = e.X * 3 / Width;
+            GoodsOrderType style = part == 0 ? GoodsOrderType.AddTime : part == 1 ? GoodsOrderType.SaleNum
+                : _defaultStyle == GoodsOrderType.PriceAsc ? GoodsOrderType.PriceDesc : GoodsOrderType.PriceAsc;
+            SetButtonStyle(style);
+            ButtonOnClickEvent?.Invoke(this, style);
+        }
     }
 }

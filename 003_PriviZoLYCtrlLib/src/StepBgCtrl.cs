@@ -118,5 +118,32 @@ namespace PriviZo.LY.CtrlLib
         }
 
         #endregion
+
+        /// <summary>
+        /// 画五个步骤，当前步骤用选中图片，步骤间画分隔图片；快速冲印用 _1 图片
+        /// </summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            bool fast = _naviStyle == NavigateStyleEnum.FastPrint;
+            Image[] steps = fast
+                ? new Image[] { imgStep1_1, imgStep2_1, imgStep3_1, imgStep4_1, imgStep5 }
+                : new Image[] { imgStep1, imgStep2, imgStep3, imgStep4, imgStep5 };
+            Image[] sels = fast
+                ? new Image[] { imgStepSel1_1, imgStepSel2_1, imgStepSel3_1, imgStepSel4_1, imgStepSel5_1 }
+                : new Image[] { imgStepSel1, imgStepSel2, imgStepSel3, imgStepSel4, imgStepSel5 };
+            int x = startWidth;
+            for (int i = 0; i < steps.Length; i++)
+            {
+                Image img = i == (int)_stepType ? sels[i] : steps[i];
+                e.Graphics.DrawImage(img, x, topHeight, img.Width, img.Height);
+                x += img.Width;
+                if (i < steps.Length - 1)
+                {
+                    e.Graphics.DrawImage(imgStepFront, x, frontTop, imgStepFront.Width, imgStepFront.Height);
+                    x += imgStepFront.Width + spaceWidth;
+                }
+            }
+        }
     }
 }

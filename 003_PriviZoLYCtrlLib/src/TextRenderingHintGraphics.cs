@@ -36,5 +36,13 @@ namespace PriviZo.LY.CtrlLib
             // new hint.
             _graphics.TextRenderingHint = newTextRenderingHint;
         }
+
+        /// <summary>
+        /// 恢复原来的文本呈现模式
+        /// </summary>
+        public void Dispose()
+        {
+            _graphics.TextRenderingHint = _oldTextRenderingHint;
+        }
     }
 }

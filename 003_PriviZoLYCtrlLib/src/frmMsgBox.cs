@@ -180,5 +180,158 @@ namespace PriviZo.LY.CtrlLib
             // the leave handling.
             picButton_MouseLeave(sender, e);
         }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            labTitle.Text = Title;
+            labContent.Text = Content;
+            labContent.Size = new Size(Width - 40, Height - labContent.Top - imgYes1.Height - 20);
+            base.OnLoad(e);
+        }
+
+        /// <summary>
+        /// 按MessageBoxButtons在右下角加按钮，右上角加关闭按钮
+        /// </summary>
+        private void DrawFormButton()
+        {
+            Image[] yes = { imgYes1, imgYes2, imgYes3 };
+            Image[] no = { imgNo1, imgNo2, imgNo3 };
+            Image[] exit = { imgExit1, imgExit2, imgExit3 };
+            object[] buttons;
+            switch (_btnType)
+            {
+                case MessageBoxButtons.YesNo:
+                    buttons = new object[] { yes, DialogResult.Yes, no, DialogResult.No };
+                    break;
+                case MessageBoxButtons.YesNoCancel:
+                    buttons = new object[] { yes, DialogResult.Yes, no, DialogResult.No, exit, DialogResult.Cancel };
+                    break;
+                case MessageBoxButtons.OKCancel:
+                    buttons = new object[] { yes, DialogResult.OK, exit, DialogResult.Cancel };
+                    break;
+                default:
+                    buttons = new object[] { yes, DialogResult.OK };
+                    break;
+            }
+            int x = Width - 10;
+            for (int i = buttons.Length - 2; i >= 0; i -= 2)
+            {
+                Image[] imgs = (Image[])buttons[i];
+                x -= imgs[0].Width + 10;
+                AddButton(imgs, (DialogResult)buttons[i + 1], new Point(x, Height - imgs[0].Height - 12));
+            }
+            AddButton(new Image[] { imgClose1, imgClose2, imgClose3 }, DialogResult.Cancel,
+                new Point(Width - imgClose1.Width - borderMargin - formTitleMarginRight, borderMargin + 3));
+        }
+
+        private void AddButton(Image[] imgs, DialogResult result, Point location)
+        {
+            PictureBox pic = new PictureBox();
+            pic.Tag = imgs;
+            pic.Image = imgs[0];
+            pic.Size = imgs[0].Size;
+            pic.Location = location;
+            pic.BackColor = Color.Transparent;
+            pic.Cursor = Cursors.Hand;
+            pic.MouseEnter += (s, e) => pic.Image = imgs[1];
+            pic.MouseDown += (s, e) => pic.Image = imgs[2];
+            pic.MouseUp += new MouseEventHandler(picButton_MouseUp);
+            pic.MouseLeave += new EventHandler(picButton_MouseLeave);
+            pic.Click += (s, e) =>
+            {
+                DialogResult = result;
+                Close();
+            };
+            Controls.Add(pic);
+        }
+
+        private void picButton_MouseLeave(object sender, EventArgs e)
+        {
+            PictureBox pic = (PictureBox)sender;
+            pic.Image = ((Image[])pic.Tag)[0];
+        }
+
+        /// <summary>
+        /// 圆角窗体
+        /// </summary>
+        private void SetWinFormRegion()
+        {
+            RegionHelper.CreateRegion(this, new Rectangle(Point.Empty, Size));
+        }
+
+        /// <summary>
+        /// 按图片绘制边框
+        /// </summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            Graphics g = e.Graphics;
+            g.Clear(BgColor);
+            int w = Width, h = Height;
+            using (TextureBrush top = new TextureBrush(imgTop), bot = new TextureBrush(imgBot),
+                left = new TextureBrush(imgLeft), right = new TextureBrush(imgRight))
+            {
+                g.FillRectangle(top, imgLeftTop.Width, 0, w - imgLeftTop.Width - imgRightTop.Width, imgTop.Height);
+                g.FillRectangle(bot, imgLeftBot.Width, h - imgBot.Height, w - imgLeftBot.Width - imgRightBot.Width, imgBot.Height);
+                g.FillRectangle(left, 0, imgLeftTop.Height, imgLeft.Width, h - imgLeftTop.Height - imgLeftBot.Height);
+                g.FillRectangle(right, w - imgRight.Width, imgRightTop.Height, imgRight.Width, h - imgRightTop.Height - imgRightBot.Height);
+            }
+            g.DrawImage(imgLeftTop, 0, 0);
+            g.DrawImage(imgRightTop, w - imgRightTop.Width, 0);
+            g.DrawImage(imgLeftBot, 0, h - imgLeftBot.Height);
+            g.DrawImage(imgRightBot, w - imgRightBot.Width, h - imgRightBot.Height);
+            base.OnPaint(e);
+        }
+
+        /// <summary>
+        /// 按住标题栏拖动窗口
+        /// </summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            base.OnMouseDown(e);
+            if (e.Button == MouseButtons.Left && e.Y < imgTop.Height)
+            {
+                mouseOffset = new Point(-e.X, -e.Y);
+                isMouseDown = true;
+            }
+        }
+
+        protected override void OnMouseMove(MouseEventArgs e)
+        {
+            base.OnMouseMove(e);
+            if (isMouseDown)
+            {
+                Point p = Control.MousePosition;
+                p.Offset(mouseOffset);
+                Location = p;
+            }
+        }
+
+        protected override void OnMouseUp(MouseEventArgs e)
+        {
+            base.OnMouseUp(e);
+            isMouseDown = false;
+        }
+
+        /// <summary>
+        /// 可调整大小时，边框和四角返回对应的HT值
+        /// </summary>
+        protected override void WndProc(ref Message m)
+        {
+            base.WndProc(ref m);
+            if (m.Msg == 0x84 && isSizeable)
+            {
+                int lp = m.LParam.ToInt32();
+                Point p = PointToClient(new Point((short)(lp & 0xFFFF), (short)(lp >> 16)));
+                int grip = 5;
+                bool l = p.X <= grip, r = p.X >= Width - grip, t = p.Y <= grip, b = p.Y >= Height - grip;
+                int ht = t ? (l ? HTTOPLEFT : r ? HTTOPRIGHT : HTTOP)
+                    : b ? (l ? HTBOTTOMLEFT : r ? HTBOTTOMRIGHT : HTBOTTOM)
+                    : l ? HTLEFT : r ? HTRIGHT : 0;
+                if (ht != 0)
+                {
+                    m.Result = (IntPtr)ht;
+                }
+            }
+        }
     }
 }

@@ -1,3 +1,6 @@
+using System;
+using System.Drawing;
+
 namespace PriviZo.LY.Utility
 {
     /// <summary>
@@ -24,5 +27,25 @@ namespace PriviZo.LY.Utility
         /// 新分类
         /// </summary>
         public bool IsNew { get; set; }
+
+        /// <summary>
+        /// 上架时间
+        /// </summary>
+        public DateTime AddTime { get; set; }
+
+        /// <summary>
+        /// 销量
+        /// </summary>
+        public int SaleNum { get; set; }
+
+        /// <summary>
+        /// 价格
+        /// </summary>
+        public decimal Price { get; set; }
+
+        /// <summary>
+        /// 产品图片
+        /// </summary>
+        public Image Picture { get; set; }
     }
 }

@@ -110,5 +110,19 @@ namespace PriviZo.LY.CtrlLib.ImgGdi
             this.cursorAngleRight = new Cursor(imgAngleRight.GetHicon());
             this.cursorMove = new Cursor(imgMoveCur.GetHicon());
         }
+
+        /// <summary>
+        /// 在 rect 上画红框，上边中间画旋转把手
+        /// </summary>
+        public void Draw(Graphics g, Rectangle rect)
+        {
+            wRct = rect.Width - pw;
+            hRct = rect.Height - pw;
+            using (Pen pen = new Pen(Color.Red, pw))
+            {
+                g.DrawRectangle(pen, rect.X + pw / 2, rect.Y + pw / 2, wRct, hRct);
+            }
+            g.DrawImage(imgRota1, rect.X + (rect.Width - imgRota1.Width) / 2, rect.Y, imgRota1.Width, imgRota1.Height);
+        }
     }
 }

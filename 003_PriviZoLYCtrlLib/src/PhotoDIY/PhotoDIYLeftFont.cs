@@ -50,6 +50,25 @@ namespace PriviZo.LY.CtrlLib.PhotoDIY
             // Runs after _dicPic is filled, so the initial data can use the loaded font images.
             LoadInitData();
         }
+        /// <summary>
+        /// 每种字体一张图片，从上往下排
+        /// </summary>
+        private void LoadInitData()
+        {
+            int y = 6;
+            foreach (KeyValuePair<string, Image> font in _dicPic)
+            {
+                PictureBox pic = new PictureBox();
+                pic.Name = font.Key;
+                pic.Image = font.Value;
+                pic.Size = font.Value.Size;
+                pic.Location = new Point(10, y);
+                pic.MouseEnter += new EventHandler(pic_MouseEnter);
+                panFont.Controls.Add(pic);
+                y += pic.Height + 6;
+            }
+        }
+
         private void pic_MouseEnter(object sender, EventArgs e)
         {
             // Moves focus back to the panel so the mouse wheel still scrolls it while the pointer

@@ -95,6 +95,71 @@ namespace PriviZo.LY.CtrlLib.PhotoDIY
         }
 
 
+        /// <summary>
+        /// 每个菜单一个按钮（0.平时 1.鼠标在上 2.按下），按组加分隔线
+        /// </summary>
+        private void CreatePageTabMenu()
+        {
+            object[] menus =
+            {
+                MenuType.Undo, "撤销", new[] { imgMnuUndo0, imgMnuUndo1, imgMnuUndo2 },
+                MenuType.Redo, "重做", new[] { imgMnuRedo0, imgMnuRedo1, imgMnuRedo2 },
+                MenuType.Copy, "复制", new[] { imgMnuCopy0, imgMnuCopy1, imgMnuCopy2 },
+                MenuType.Paste, "粘贴", new[] { imgMnuPaste0, imgMnuPaste1, imgMnuPaste2 },
+                MenuType.Del, "删除", new[] { imgMnuDel0, imgMnuDel1, imgMnuDel2 },
+                MenuType.MoveUp, "上移一层", new[] { imgMnuMoveUp0, imgMnuMoveUp1, imgMnuMoveUp2 },
+                MenuType.MoveDown, "下移一层", new[] { imgMnuMoveDown0, imgMnuMoveDown1, imgMnuMoveDown2 }
+            };
+            int x = 10;
+            for (int i = 0; i < menus.Length; i += 3)
+            {
+                MenuType type = (MenuType)menus[i];
+                Image[] imgs = (Image[])menus[i + 2];
+                if (type == MenuType.Copy || type == MenuType.MoveUp)
+                {
+                    PictureBox split = new PictureBox();
+                    split.Image = imgMnuVSplit;
+                    split.Size = imgMnuVSplit.Size;
+                    split.Location = new Point(x, (imgBg.Height - split.Height) / 2);
+                    Controls.Add(split);
+                    x += split.Width + 6;
+                }
+                PictureBox pic = new PictureBox();
+                pic.Name = type.ToString();
+                pic.Tag = type;
+                pic.Image = imgs[0];
+                pic.Size = imgs[0].Size;
+                pic.Location = new Point(x, (imgBg.Height - pic.Height) / 2);
+                pic.Cursor = Cursors.Hand;
+                pic.MouseEnter += (s, e) => pic.Image = imgs[1];
+                pic.MouseLeave += (s, e) => pic.Image = imgs[0];
+                pic.MouseDown += (s, e) => pic.Image = imgs[2];
+                pic.MouseUp += (s, e) => pic.Image = imgs[1];
+                pic.MouseClick += new MouseEventHandler(ToolBarMenu_MouseClick);
+                toolTip1.SetToolTip(pic, (string)menus[i + 1]);
+                Controls.Add(pic);
+                x += pic.Width + 6;
+            }
+        }
+
+        /// <summary>
+        /// 右边的缩放滑块，用户拖动时触发 TrackBarScrollEvent
+        /// </summary>
+        private void CreateTrackBar()
+        {
+            tbe = new TrackBarEx();
+            tbe.Minimum = 10;
+            tbe.Maximum = 200;
+            tbe.Value = 100;
+            tbe.TickStyle = TickStyle.None;
+            tbe.Width = 150;
+            tbe.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+            tbe.Location = new Point(Width - tbe.Width - 10, (imgBg.Height - tbe.Height) / 2);
+            tbe.Scroll += (s, e) => TrackBarScrollEvent?.Invoke(this, e);
+            tbe.MouseEnter += (s, e) => toolTip1.SetToolTip(tbe, TrackBarTip);
+            Controls.Add(tbe);
+        }
+
         private void PhotoDIYMenu_Load(object sender, EventArgs e)
         {
 

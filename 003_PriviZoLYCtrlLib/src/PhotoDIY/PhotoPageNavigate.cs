@@ -53,5 +53,20 @@ namespace PriviZo.LY.CtrlLib.PhotoDIY
         {
             InitializeComponent();
         }
+
+        /// <summary>
+        /// 箭头：1.外面 2.里面 3.点下时；点击时以被点的箭头为sender触发事件
+        /// </summary>
+        private void SetArrow(PictureBox pic, Image img1, Image img2, Image img3)
+        {
+            pic.Image = img1;
+            pic.Width = img1.Width;
+            pic.Cursor = Cursors.Hand;
+            pic.MouseEnter += (s, e) => pic.Image = img2;
+            pic.MouseLeave += (s, e) => pic.Image = img1;
+            pic.MouseDown += (s, e) => pic.Image = img3;
+            pic.MouseUp += (s, e) => pic.Image = img2;
+            pic.Click += (s, e) => NavigateOnClickEvent?.Invoke(pic);
+        }
     }
 }

@@ -61,6 +61,58 @@ namespace PriviZo.ImgHelper.GDI
             InitCtrl(scale);
         }
 
+        /// <summary>
+        /// 按比例放置控件：原位置和原大小乘以 scale
+        /// </summary>
+        private void InitCtrl(decimal scale)
+        {
+            scaling = scale;
+            Location = new Point((int)(orgX * scale), (int)(orgY * scale));
+            Size = new Size((int)(orgWidth * scale), (int)(orgHeight * scale));
+        }
+
+        /// <summary>
+        /// 画各层图片；鼠标在上时画提示，点击后画缩放框
+        /// </summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            foreach (ImgLayerData layer in lstLayer)
+            {
+                e.Graphics.DrawImage(layer.ImgRes, (int)(layer.X * scaling), (int)(layer.Y * scaling),
+                    (int)(layer.Width * scaling), (int)(layer.Height * scaling));
+            }
+            if (isMouseEnter)
+            {
+                e.Graphics.DrawImage(imgTips, (Width - imgTips.Width) / 2, (Height - imgTips.Height) / 2, imgTips.Width, imgTips.Height);
+            }
+            if (isMouseClick)
+            {
+                _scaleLayer.Draw(e.Graphics, ClientRectangle);
+            }
+        }
+
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            base.OnMouseDown(e);
+            if (e.Button == MouseButtons.Left)
+            {
+                isMoveImg = true;
+                mouseLocation = Control.MousePosition;
+                selfLocation = Location;
+            }
+        }
+
+        protected override void OnMouseMove(MouseEventArgs e)
+        {
+            base.OnMouseMove(e);
+            if (isMoveImg)
+            {
+                Point p = Control.MousePosition;
+                Location = new Point(selfLocation.X + p.X - mouseLocation.X, selfLocation.Y + p.Y - mouseLocation.Y);
+            }
+        }
+
         protected override void OnMouseUp(MouseEventArgs e)
         {
             base.OnMouseUp(e);

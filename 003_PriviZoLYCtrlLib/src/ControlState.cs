@@ -1,0 +1,13 @@
+namespace PriviZo.LY.CtrlLib
+{
+    /// <summary>
+    /// 控件状态
+    /// </summary>
+    public enum ControlState
+    {
+        Normal,
+        Hover,
+        Pressed,
+        Disabled
+    }
+}

@@ -1,0 +1,9 @@
+namespace PriviZo.LY.CtrlLib
+{
+    /// <summary>
+    /// TrackBarEx 的配色
+    /// </summary>
+    public class TrackBarColorTable
+    {
+    }
+}

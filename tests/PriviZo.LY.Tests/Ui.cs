@@ -1,0 +1,42 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace PriviZo.LY.Tests
+{
+    /// <summary>
+    /// Raises a control's protected On... method, as the window system would on user input.
+    /// </summary>
+    static class Ui
+    {
+        public static void Raise(Control ctl, string method, EventArgs e)
+        {
+            ctl.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic)
+                .First(x => x.Name == method && x.GetParameters().Length == 1).Invoke(ctl, new object[] { e });
+        }
+
+        public static void Click(Control ctl)
+        {
+            Raise(ctl, "OnClick", EventArgs.Empty);
+        }
+
+        public static T Field<T>(object obj, string name)
+        {
+            return (T)obj.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(obj);
+        }
+
+        /// <summary>
+        /// Shows the control in a form so that Load and VisibleChanged run.
+        /// </summary>
+        public static Form Host(Control ctl)
+        {
+            Form form = new Form();
+            form.Size = new System.Drawing.Size(1000, 700);
+            form.Controls.Add(ctl);
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+    }
+}
