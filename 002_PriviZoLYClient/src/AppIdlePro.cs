@@ -26,6 +26,23 @@ namespace PriviZo.LY.Client
             applicationIdle.IdleTime = new TimeSpan(ticks);
         }
 
+        /// <summary>
+        /// 开始监视用户操作
+        /// </summary>
+        public void Start()
+        {
+            applicationIdle.Start();
+        }
+
+        /// <summary>
+        /// 用户空闲 IdleTime 后，回收程序不再持有的内存
+        /// </summary>
+        private void applicationIdle_IdleAsync(object sender, EventArgs e)
+        {
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+        }
+
         private void applicationIdle_Started(object sender, EventArgs e)
         {
         }

@@ -105,5 +105,86 @@ namespace PriviZo.LY.Client
             this.CreateTabPageMenu();
         }
 
+        /// <summary>
+        /// 每种照片来源一个菜单页签，默认显示本地照片
+        /// </summary>
+        private void CreateTabPageMenu()
+        {
+            AddTabMenu(MenuType.TabPageLocal, "本地照片");
+            AddTabMenu(MenuType.TabPageNetPhoto, "网络照片");
+            ShowTabPage(this.panMenu.Controls[0]);
+        }
+
+        private void AddTabMenu(MenuType type, string text)
+        {
+            Label tab = new Label();
+            tab.Tag = type;
+            tab.Text = text;
+            tab.Font = labFont;
+            tab.TextAlign = ContentAlignment.MiddleCenter;
+            tab.Size = this.imgMnu.Size;
+            tab.Location = new Point(10 + this.panMenu.Controls.Count * (this.imgMnu.Width + 2), this.panMenu.Height - this.imgMnu.Height);
+            tab.Cursor = Cursors.Hand;
+            tab.Click += (s, e) => ShowTabPage(tab);
+            this.panMenu.Controls.Add(tab);
+        }
+
+        /// <summary>
+        /// 选中页签，在内容区显示它的页面（每个页面只建一次）
+        /// </summary>
+        private void ShowTabPage(Control tab)
+        {
+            foreach (Control menu in this.panMenu.Controls)
+            {
+                menu.BackgroundImage = menu == tab ? this.imgMnuSel : this.imgMnu;
+            }
+            string key = tab.Tag.ToString();
+            UserControl page;
+            if (!dicTabPge.TryGetValue(key, out page))
+            {
+                page = (MenuType)tab.Tag == MenuType.TabPageLocal ? CreateLocalPage() : new PriviZo.LY.CtrlLib.PhotoDIY.PhotoDIYPageUserPic();
+                page.Dock = DockStyle.Fill;
+                dicTabPge.Add(key, page);
+            }
+            this.panContent.Controls.Clear();
+            this.panContent.Controls.Add(page);
+        }
+
+        /// <summary>
+        /// 本地照片：选择图片文件，作为结果返回
+        /// </summary>
+        private UserControl CreateLocalPage()
+        {
+            UserControl page = new UserControl();
+            Button btnOpen = new Button();
+            btnOpen.Text = "选择照片...";
+            btnOpen.AutoSize = true;
+            btnOpen.Location = new Point(20, 20);
+            btnOpen.Click += (s, e) =>
+            {
+                using (OpenFileDialog dlg = new OpenFileDialog())
+                {
+                    dlg.Multiselect = true;
+                    dlg.Filter = "图片文件|*.jpg;*.jpeg;*.png;*.bmp;*.gif";
+                    if (dlg.ShowDialog(this) == DialogResult.OK)
+                    {
+                        this.Result = new ResultData { FileNames = dlg.FileNames, IsUploadFile = true };
+                        this.DialogResult = DialogResult.OK;
+                    }
+                }
+            };
+            page.Controls.Add(btnOpen);
+            return page;
+        }
+
+        private void frmAddPhoto_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            foreach (UserControl page in dicTabPge.Values)
+            {
+                page.Dispose();
+            }
+            dicTabPge.Clear();
+        }
+
     }
 }

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using PriviZo.LY.Resources;
 using PriviZo.LY.Utility;
+using System;
 using System.IO;
 
 namespace PriviZo.LY.Client
@@ -33,6 +34,21 @@ namespace PriviZo.LY.Client
             this.Size = new Size(imgBg.Width, imgBg.Height);
         }             
     
+        /// <summary>
+        /// 图片上写提示文字
+        /// </summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+            TextRenderer.DrawText(e.Graphics, prompt, Font, new Point(10, Height - 24), Color.DimGray);
+        }
+
+        private void frmStart_Shown(object sender, EventArgs e)
+        {
+            this.Refresh();
+            LoadFinished();
+        }
+
         private void LoadFinished()
         {          
             // Setting OK here is what lets Main go on to open the main window.

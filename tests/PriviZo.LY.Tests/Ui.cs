@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -10,6 +11,26 @@ namespace PriviZo.LY.Tests
     /// </summary>
     static class Ui
     {
+        /// <summary>
+        /// Until the returned timer is stopped, hands each newly opened form of type T to act,
+        /// as a user who answers it would.
+        /// </summary>
+        public static Timer WhenOpen<T>(Action<T> act) where T : Form
+        {
+            Timer timer = new Timer { Interval = 50 };
+            List<Form> seen = new List<Form>();
+            timer.Tick += (s, e) =>
+            {
+                foreach (T form in Application.OpenForms.OfType<T>().Where(f => f.Visible && !seen.Contains(f)).ToList())
+                {
+                    seen.Add(form);
+                    act(form);
+                }
+            };
+            timer.Start();
+            return timer;
+        }
+
         public static void Raise(Control ctl, string method, EventArgs e)
         {
             ctl.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic)

@@ -78,13 +78,19 @@ namespace PriviZo.LY.Utility
         }
 
         /// <summary>
-        /// 读取更新地址上的最新版本号，比当前运行的版本新时返回 true；地址读不到时抛出异常
+        /// 读取更新地址（http 或文件，相对地址按程序目录）上的最新版本号，比当前运行的版本新时返回 true；
+        /// 地址读不到时抛出异常
         /// </summary>
         public static bool HasNewVersion(string updateUrl)
         {
             using (WebClient client = new WebClient())
             {
-                return new Version(client.DownloadString(updateUrl).Trim()) > AppVersion;
+                Uri uri;
+                if (!Uri.TryCreate(updateUrl, UriKind.Absolute, out uri))
+                {
+                    uri = new Uri(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, updateUrl));
+                }
+                return new Version(client.DownloadString(uri).Trim()) > AppVersion;
             }
         }
 

@@ -25,7 +25,9 @@ namespace PriviZo.LY.Utility
 
         private static string Get(string key)
         {
-            return ConfigurationManager.AppSettings[key] ?? "";
+            // 直接打开程序的配置文件：Mono 上建好 Web 服务代理后，ConfigurationManager.AppSettings 读的是 Web 配置
+            KeyValueConfigurationElement setting = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings[key];
+            return setting == null ? "" : setting.Value;
         }
     }
 }

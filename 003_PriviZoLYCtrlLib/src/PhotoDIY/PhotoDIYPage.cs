@@ -86,6 +86,28 @@ namespace PriviZo.LY.CtrlLib.PhotoDIY
 
             // Fixed starting width, the same as PhotoDIYMenu.
             this.Width = 800;
+            CreateSplitMenu();
+        }
+
+        /// <summary>
+        /// 切分栏：添加照片按钮，点击时以按钮为sender触发 SplitMouseClickEvent
+        /// </summary>
+        private void CreateSplitMenu()
+        {
+            panSplit.Dock = DockStyle.Top;
+            panSplit.Height = imgAddPhoto1.Height + 6;
+            panSplit.BackgroundImage = imgSplit;
+            PictureBox pic = new PictureBox();
+            pic.Tag = MenuType.MenuPhotoAdd;
+            pic.Image = imgAddPhoto1;
+            pic.Size = imgAddPhoto1.Size;
+            pic.Location = new Point(6, 3);
+            pic.Cursor = Cursors.Hand;
+            pic.MouseEnter += (s, e) => pic.Image = imgAddPhoto2;
+            pic.MouseLeave += (s, e) => pic.Image = imgAddPhoto1;
+            pic.Click += (s, e) => SplitMouseClickEvent?.Invoke(pic, e);
+            toolTip1.SetToolTip(pic, "添加照片");
+            panSplit.Controls.Add(pic);
         }
 
         private void panContent_MouseEnter(object sender, EventArgs e)
