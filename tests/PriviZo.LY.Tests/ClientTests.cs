@@ -22,7 +22,7 @@ namespace PriviZo.LY.Tests
 
         private static Control Page(Form main)
         {
-            return main.Controls.OfType<Panel>().Single(p => p.Dock == DockStyle.Fill).Controls.Cast<Control>().SingleOrDefault();
+            return main.Controls.OfType<Panel>().Single(p => p.Dock == DockStyle.Fill).Controls.Cast<Control>().SingleOrDefault(c => c.Visible);
         }
 
         [Fact]
@@ -97,6 +97,85 @@ namespace PriviZo.LY.Tests
             idle.PreFilterMessage(ref move);
             Assert.False(raised.WaitOne(400));
             Assert.True(raised.WaitOne(2000));
+        }
+    }
+}
+
+namespace PriviZo.LY.Tests
+{
+    public class DialogTests
+    {
+        private static ObjectForScript PageScript(frmMain main)
+        {
+            main.Show();
+            Application.DoEvents();
+            Ui.Click(main.Controls.OfType<Panel>().Single(p => p.Dock == DockStyle.Top).Controls.Cast<Control>().Single(c => c.Text == "手机壳"));
+            HtmlPage page = main.Controls.OfType<Panel>().Single(p => p.Dock == DockStyle.Fill).Controls.OfType<HtmlPage>().Single(c => c.Visible);
+            return (ObjectForScript)page.WebBrowserCtrl.ObjectForScripting;
+        }
+
+        private static void Finish(frmPhotoBookDIY diy)
+        {
+            Ui.Raise(diy.Controls["picFinish"], "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0));
+        }
+
+        [Fact]
+        public void PageOpensTheDiyDialogsAndGetsTheirResult()
+        {
+            using (frmMain main = new frmMain())
+            {
+                ObjectForScript script = PageScript(main);
+                Timer finish = Ui.WhenOpen<frmPhotoBookDIY>(Finish);
+                Assert.Equal("OK", script.ExecCsMethodEx("PhotoBookDIY", "T100"));
+                finish.Stop();
+
+                Timer close = Ui.WhenOpen<frmPhotoFlashDIY>(f => f.Close());
+                Assert.Equal("No", script.ExecCsMethodEx("PhotoFlashDIY", "2,6,paper"));
+                close.Stop();
+
+                Timer done = Ui.WhenOpen<frmPhotoFlashDIY>(f => ((ObjectForScriptToFlash)f.Controls.OfType<WebBrowser>().Single().ObjectForScripting).FlashToPcClient("finish"));
+                Assert.Equal("OK", script.ExecCsMethodEx("PhotoFlashDIY", "1,5,paper"));
+                done.Stop();
+            }
+        }
+
+        [Fact]
+        public void AddPhotoReturnsTheChosenFiles()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".png");
+            new System.Drawing.Bitmap(4, 4).Save(file);
+            frmAddPhoto added = null;
+            Timer diyOpen = Ui.WhenOpen<frmPhotoBookDIY>(diy =>
+            {
+                Control split = diy.Controls["diyPage"].Controls.Cast<Control>().Single(c => c.Dock == DockStyle.Top);
+                Ui.Click(split.Controls[0]);
+                Finish(diy);
+            });
+            Timer addOpen = Ui.WhenOpen<frmAddPhoto>(dlg =>
+            {
+                added = dlg;
+                dlg.Controls.OfType<Panel>().SelectMany(p => p.Controls.Cast<Control>()).OfType<UserControl>().Single()
+                    .Controls.OfType<Button>().Single().PerformClick();
+            });
+            Timer pick = Ui.WhenOpen<Form>(f =>
+            {
+                if (f.GetType().Name != "DialogForm")
+                {
+                    return;
+                }
+                f.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                f.Controls.OfType<Button>().Single(b => b.Text == "Open").PerformClick();
+            });
+            using (frmMain main = new frmMain())
+            {
+                Assert.Equal("OK", PageScript(main).ExecCsMethodEx("PhotoBookDIY", "T1"));
+            }
+            pick.Stop();
+            addOpen.Stop();
+            diyOpen.Stop();
+            Assert.Equal(new[] { file }, added.Result.FileNames);
+            Assert.True(added.Result.IsUploadFile);
+            File.Delete(file);
         }
     }
 }

@@ -101,7 +101,7 @@ namespace PriviZo.LY.BaseForm
         protected virtual void MainMenu_HotRecom_Click(object sender, EventArgs e)
         {
             SelectMainMenu(sender);
-            panContent.Controls.Clear();
+            ShowPage(null);
         }
 
         protected virtual void SetLoginButtonStatus(bool isLogin)
@@ -110,13 +110,19 @@ namespace PriviZo.LY.BaseForm
         }
 
         /// <summary>
-        /// 在内容区显示页面
+        /// 在内容区只显示这个页面（页面留在内容区，随窗体释放）
         /// </summary>
         protected void ShowPage(Control page)
         {
-            panContent.Controls.Clear();
-            page.Dock = DockStyle.Fill;
-            panContent.Controls.Add(page);
+            if (page != null && !panContent.Controls.Contains(page))
+            {
+                page.Dock = DockStyle.Fill;
+                panContent.Controls.Add(page);
+            }
+            foreach (Control c in panContent.Controls)
+            {
+                c.Visible = c == page;
+            }
         }
 
         /// <summary>
