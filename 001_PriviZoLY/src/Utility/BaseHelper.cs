@@ -95,18 +95,24 @@ namespace PriviZo.LY.Utility
         }
 
         /// <summary>
-        /// 启动时在后台检查一次更新，有新版本时询问是否打开下载页
+        /// 启动时在后台检查一次更新，有新版本时（在界面线程上）询问是否打开下载页
         /// </summary>
         public static void StartUpdateCheck()
         {
+            SynchronizationContext ui = SynchronizationContext.Current ?? new SynchronizationContext();
             Thread thread = new Thread(() =>
             {
                 try
                 {
-                    if (HasNewVersion(ConfigHelper.SysArgs.UpdateURL)
-                        && MessageBox.Show("发现新版本，是否打开下载页面？", "系统提示", MessageBoxButtons.YesNo) == DialogResult.Yes)
+                    if (HasNewVersion(ConfigHelper.SysArgs.UpdateURL))
                     {
-                        OpenIE(ConfigHelper.SysArgs.DownloadURL);
+                        ui.Post(state =>
+                        {
+                            if (MessageBox.Show("发现新版本，是否打开下载页面？", "系统提示", MessageBoxButtons.YesNo) == DialogResult.Yes)
+                            {
+                                OpenIE(ConfigHelper.SysArgs.DownloadURL);
+                            }
+                        }, null);
                     }
                 }
                 catch (Exception ex)
