@@ -121,8 +121,7 @@ namespace PriviZo.LY.Client
         /// </summary>
         private void LoadHtmlPageEx(string hpName, string webUrl, bool hasCache, bool isObjectForScript, bool isScrollBar, bool isShowLoading)
         {
-            UserControl page;
-            if (!_dicPage.TryGetValue(hpName, out page) || page.IsDisposed)
+            ShowPage(hpName, () =>
             {
                 StepBgCtrl.NavigateStyleEnum style = hpName == "SilverPrint" ? StepBgCtrl.NavigateStyleEnum.FastPrint : StepBgCtrl.NavigateStyleEnum.PhotoBook;
                 HtmlPageEx hp = new HtmlPageEx(webUrl, isScrollBar, style, StepBgCtrl.StepTypeEnum.one, isShowLoading);
@@ -131,7 +130,19 @@ namespace PriviZo.LY.Client
                 {
                     hp.WebBrowserCtrl.ObjectForScripting = CreateObjectForScript(hp.WebBrowserCtrl, LoadHtmlPageEx_GetCookieEvent);
                 }
-                page = hp;
+                return hp;
+            });
+        }
+
+        /// <summary>
+        /// 显示这个名称的页面，还没有（或已释放）时先建
+        /// </summary>
+        private void ShowPage(string hpName, Func<UserControl> create)
+        {
+            UserControl page;
+            if (!_dicPage.TryGetValue(hpName, out page) || page.IsDisposed)
+            {
+                page = create();
                 _dicPage[hpName] = page;
             }
             ShowPage(page);
@@ -167,8 +178,7 @@ namespace PriviZo.LY.Client
         /// </summary>
         private void LoadHtmlPage(string hpName, string webUrl, bool hasCache, bool isObjectForScript, bool isScrollBar, bool isShowLoading)
         {
-            UserControl page;
-            if (!_dicPage.TryGetValue(hpName, out page) || page.IsDisposed)
+            ShowPage(hpName, () =>
             {
                 HtmlPage hp = hasCache
                     ? new HtmlPage(webUrl, BaseHelper.HtmlCachePath, hpName + ".html", isScrollBar, isShowLoading)
@@ -178,10 +188,8 @@ namespace PriviZo.LY.Client
                 {
                     hp.WebBrowserCtrl.ObjectForScripting = CreateObjectForScript(hp.WebBrowserCtrl, ObjForScript_GetCookieEvent);
                 }
-                page = hp;
-                _dicPage[hpName] = page;
-            }
-            ShowPage(page);
+                return hp;
+            });
         }
 
         /// <summary>

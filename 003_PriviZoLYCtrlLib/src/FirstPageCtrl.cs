@@ -104,12 +104,7 @@ namespace PriviZo.LY.CtrlLib
 
             picStartMake = new PictureBox();
             picStartMake.Name = "StartMake";
-            picStartMake.Image = imgFpStartMake1;
-            picStartMake.Size = imgFpStartMake1.Size;
-            picStartMake.Cursor = Cursors.Hand;
-            picStartMake.MouseEnter += (s, ev) => picStartMake.Image = imgFpStartMake2;
-            picStartMake.MouseDown += (s, ev) => picStartMake.Image = imgFpStartMake3;
-            picStartMake.MouseLeave += (s, ev) => picStartMake.Image = imgFpStartMake1;
+            RenderHelper.SetImageButton(picStartMake, imgFpStartMake1, imgFpStartMake2, imgFpStartMake3);
             picStartMake.Click += (s, ev) => StartMakeEvent?.Invoke(picCurrSelMenu, ev);
             panLeft.Controls.Add(picStartMake);
 

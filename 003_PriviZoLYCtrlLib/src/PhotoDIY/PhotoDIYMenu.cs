@@ -127,14 +127,8 @@ namespace PriviZo.LY.CtrlLib.PhotoDIY
                 PictureBox pic = new PictureBox();
                 pic.Name = type.ToString();
                 pic.Tag = type;
-                pic.Image = imgs[0];
-                pic.Size = imgs[0].Size;
+                RenderHelper.SetImageButton(pic, imgs[0], imgs[1], imgs[2]);
                 pic.Location = new Point(x, (imgBg.Height - pic.Height) / 2);
-                pic.Cursor = Cursors.Hand;
-                pic.MouseEnter += (s, e) => pic.Image = imgs[1];
-                pic.MouseLeave += (s, e) => pic.Image = imgs[0];
-                pic.MouseDown += (s, e) => pic.Image = imgs[2];
-                pic.MouseUp += (s, e) => pic.Image = imgs[1];
                 pic.MouseClick += new MouseEventHandler(ToolBarMenu_MouseClick);
                 toolTip1.SetToolTip(pic, (string)menus[i + 1]);
                 Controls.Add(pic);

@@ -59,13 +59,7 @@ namespace PriviZo.LY.CtrlLib.PhotoDIY
         /// </summary>
         private void SetArrow(PictureBox pic, Image img1, Image img2, Image img3)
         {
-            pic.Image = img1;
-            pic.Width = img1.Width;
-            pic.Cursor = Cursors.Hand;
-            pic.MouseEnter += (s, e) => pic.Image = img2;
-            pic.MouseLeave += (s, e) => pic.Image = img1;
-            pic.MouseDown += (s, e) => pic.Image = img3;
-            pic.MouseUp += (s, e) => pic.Image = img2;
+            RenderHelper.SetImageButton(pic, img1, img2, img3);
             pic.Click += (s, e) => NavigateOnClickEvent?.Invoke(pic);
         }
     }
