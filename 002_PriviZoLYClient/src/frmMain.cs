@@ -126,7 +126,7 @@ namespace PriviZo.LY.Client
                 StepBgCtrl.NavigateStyleEnum style = hpName == "SilverPrint" ? StepBgCtrl.NavigateStyleEnum.FastPrint : StepBgCtrl.NavigateStyleEnum.PhotoBook;
                 HtmlPageEx hp = new HtmlPageEx(webUrl, isScrollBar, style, StepBgCtrl.StepTypeEnum.one, isShowLoading);
                 hp.DownloadDataCompletedEvent += new DownloadDataCompletedHandler(HtmlPage_DownloadDataCompletedEvent);
-                if (isObjectForScript)
+                if (isObjectForScript && hp.WebBrowserCtrl != null)
                 {
                     hp.WebBrowserCtrl.ObjectForScripting = CreateObjectForScript(hp.WebBrowserCtrl, LoadHtmlPageEx_GetCookieEvent);
                 }
@@ -184,7 +184,7 @@ namespace PriviZo.LY.Client
                     ? new HtmlPage(webUrl, BaseHelper.HtmlCachePath, hpName + ".html", isScrollBar, isShowLoading)
                     : new HtmlPage(webUrl, "", "", isScrollBar, isShowLoading);
                 hp.DownloadDataCompletedEvent += new DownloadDataCompletedHandler(HtmlPage_DownloadDataCompletedEvent);
-                if (isObjectForScript)
+                if (isObjectForScript && hp.WebBrowserCtrl != null)
                 {
                     hp.WebBrowserCtrl.ObjectForScripting = CreateObjectForScript(hp.WebBrowserCtrl, ObjForScript_GetCookieEvent);
                 }

@@ -143,6 +143,7 @@ namespace PriviZo.LY.Client
                             _dicImg.Add(file, Image.FromFile(file));
                         }
                     }
+                    diyPage.ThumbNailsList = new List<string>(_dicImg.Keys);
                 }
             }
         }

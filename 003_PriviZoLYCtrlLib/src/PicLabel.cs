@@ -36,6 +36,15 @@ namespace PriviZo.LY.CtrlLib
             Image = img;
         }
 
+        /// <summary>
+        /// 图片上居中画文字
+        /// </summary>
+        protected override void OnPaint(PaintEventArgs pe)
+        {
+            base.OnPaint(pe);
+            TextRenderer.DrawText(pe.Graphics, _text, Font, ClientRectangle, _color, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+        }
+
         public PicLabel(IContainer container)
         {
             // Registers with the container first so it is disposed with the container; text stays

@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -6,6 +7,7 @@ using Timer = System.Windows.Forms.Timer;
 using System.Windows.Forms;
 using PriviZo.LY.Client;
 using PriviZo.LY.CtrlLib;
+using PriviZo.LY.CtrlLib.PhotoDIY;
 using Winforms.Components;
 using Xunit;
 
@@ -50,6 +52,32 @@ namespace PriviZo.LY.Tests
                 Assert.Null(Page(main));
                 Ui.Click(Menu(main, "照片书"));
                 Assert.Same(photoBook, Page(main));
+            }
+        }
+
+        [Fact]
+        public void EmptyPageAddressLeavesThatPageEmpty()
+        {
+            Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+            string url = config.AppSettings.Settings["MobileShellURL"].Value;
+            config.AppSettings.Settings["MobileShellURL"].Value = "";
+            config.Save();
+            try
+            {
+                using (frmMain main = new frmMain())
+                {
+                    main.Show();
+                    Application.DoEvents();
+                    Ui.Click(Menu(main, "手机壳"));
+                    Assert.Empty(Page(main).Controls);
+                    Ui.Click(Menu(main, "台历海报"));
+                    Assert.NotNull(((HtmlPage)Page(main)).WebBrowserCtrl);
+                }
+            }
+            finally
+            {
+                config.AppSettings.Settings["MobileShellURL"].Value = url;
+                config.Save();
             }
         }
 
@@ -140,15 +168,25 @@ namespace PriviZo.LY.Tests
         }
 
         [Fact]
-        public void AddPhotoReturnsTheChosenFiles()
+        public void AddedPhotosShowInThePhotoTab()
         {
-            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".png");
-            new System.Drawing.Bitmap(4, 4).Save(file);
+            string file = CtrlLibTests.Png(System.Drawing.Color.Red);
             frmAddPhoto added = null;
+            Control shown = null;
+            bool hit = false;
             Timer diyOpen = Ui.WhenOpen<frmPhotoBookDIY>(diy =>
             {
-                Control split = diy.Controls["diyPage"].Controls.Cast<Control>().Single(c => c.Dock == DockStyle.Top);
-                Ui.Click(split.Controls[0]);
+                // The control under the add-photo button's centre, as the pointer finds it.
+                Control page = diy.Controls["diyPage"], button = page.Controls["panSplit"].Controls.Cast<Control>().Single(c => PhotoDIYPage.MenuType.MenuPhotoAdd.Equals(c.Tag));
+                System.Drawing.Point at = button.PointToScreen(new System.Drawing.Point(button.Width / 2, button.Height / 2));
+                Control clicked = page;
+                for (Control child; (child = clicked.GetChildAtPoint(clicked.PointToClient(at))) != null;)
+                {
+                    clicked = child;
+                }
+                Ui.Click(clicked);
+                hit = clicked == button;
+                shown = page.Controls["panContent"].Controls[0].Controls[file];
                 Finish(diy);
             });
             Timer addOpen = Ui.WhenOpen<frmAddPhoto>(dlg =>
@@ -173,8 +211,10 @@ namespace PriviZo.LY.Tests
             pick.Stop();
             addOpen.Stop();
             diyOpen.Stop();
+            Assert.True(hit);
             Assert.Equal(new[] { file }, added.Result.FileNames);
             Assert.True(added.Result.IsUploadFile);
+            Assert.NotNull(shown);
             File.Delete(file);
         }
     }

@@ -188,6 +188,117 @@ namespace PriviZo.LY.Tests
             Assert.Equal(7, menu.Controls.OfType<PictureBox>().Count(p => p.Tag is PhotoDIYMenu.MenuType));
         }
 
+        /// <summary>
+        /// A small PNG file of one colour, as a user's photo.
+        /// </summary>
+        internal static string Png(Color color)
+        {
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".png");
+            using (Bitmap bmp = new Bitmap(8, 8))
+            {
+                using (Graphics g = Graphics.FromImage(bmp))
+                {
+                    g.Clear(color);
+                }
+                bmp.Save(file, System.Drawing.Imaging.ImageFormat.Png);
+            }
+            return file;
+        }
+
+        private static Bitmap Paint(Control ctl)
+        {
+            Bitmap bmp = new Bitmap(ctl.Width, ctl.Height);
+            using (Graphics g = Graphics.FromImage(bmp))
+            {
+                Ui.Raise(ctl, "OnPaint", new PaintEventArgs(g, ctl.ClientRectangle));
+            }
+            return bmp;
+        }
+
+        [Fact]
+        public void PictureListsShowTheirReadableEntries()
+        {
+            string a = Png(Color.Red), b = Png(Color.Blue), missing = Path.Combine(Path.GetTempPath(), "missing.png");
+            List<string> list = new List<string> { a, missing, b };
+            UserControl[] ctls =
+            {
+                new PhotoDIYLeftAdorn { ZsSourceList = list },
+                new PhotoDIYLeftBackgroud { BgSourceList = list },
+                new PhotoDIYPageTemplate { ThumbNailsList = list },
+                new PhotoDIYPageUserPic { lstPhotoFile = list }
+            };
+            foreach (UserControl ctl in ctls)
+            {
+                using (Ui.Host(ctl))
+                {
+                    List<PictureBox> pics = ctl.Controls[0].Controls.OfType<PictureBox>().ToList();
+                    Assert.Equal(new[] { a, b }, pics.Select(p => p.Name));
+                    Assert.Equal(Color.Blue.ToArgb(), ((Bitmap)pics[1].Image).GetPixel(0, 0).ToArgb());
+                    Assert.Contains(missing, Ui.Field<string>(ctl, "_errorInfo"));
+                }
+            }
+        }
+
+        [Fact]
+        public void PhotoPageTabsSwitchTheContent()
+        {
+            string photo = Png(Color.Red), page = Png(Color.Blue);
+            PhotoDIYPage diy = new PhotoDIYPage { PageThumbList = new List<string> { page } };
+            using (Ui.Host(diy))
+            {
+                diy.ThumbNailsList = new List<string> { photo };
+                Control menu = diy.Controls["panMenu"], content = diy.Controls["panContent"];
+                Control photos = content.Controls.Cast<Control>().Single();
+                Assert.NotNull(photos.Controls[photo]);
+                Ui.Click(menu.Controls["panTabPage"]);
+                Assert.NotNull(content.Controls.Cast<Control>().Single().Controls[page]);
+                Ui.Click(menu.Controls["panTabTemp"]);
+                Assert.IsType<PhotoDIYPageTemplate>(content.Controls.Cast<Control>().Single());
+                Ui.Click(menu.Controls["panTabPhoto"]);
+                Assert.Same(photos, content.Controls.Cast<Control>().Single());
+                Assert.Same(ImageResLoader.GetResource("DIY_BottomMnuSel"), menu.Controls["panTabPhoto"].BackgroundImage);
+            }
+        }
+
+        [Fact]
+        public void LayerSetDrawsEachImage()
+        {
+            Bitmap under = new Bitmap(10, 10), over = new Bitmap(10, 10);
+            using (Graphics g = Graphics.FromImage(under))
+            {
+                g.Clear(Color.Red);
+            }
+            using (Graphics g = Graphics.FromImage(over))
+            {
+                g.FillRectangle(Brushes.Blue, 5, 0, 5, 10);
+            }
+            ImgLayerSet set = new ImgLayerSet(0, 0, 10, 10, 2, new Dictionary<string, Image> { { "under", under }, { "over", over } });
+            using (Bitmap bmp = Paint(set))
+            {
+                Assert.Equal(Color.Red.ToArgb(), bmp.GetPixel(2, 10).ToArgb());
+                Assert.Equal(Color.Blue.ToArgb(), bmp.GetPixel(17, 10).ToArgb());
+            }
+        }
+
+        [Fact]
+        public void PicLabelDrawsItsText()
+        {
+            using (Bitmap img = new Bitmap(80, 30))
+            {
+                using (Graphics g = Graphics.FromImage(img))
+                {
+                    g.Clear(Color.White);
+                }
+                PicLabel label = new PicLabel("OK", Color.Red, img, PictureBoxSizeMode.Normal, 0, 0, img.Size);
+                using (Bitmap bmp = Paint(label))
+                {
+                    List<int> red = Enumerable.Range(0, 80 * 30).Where(i => bmp.GetPixel(i % 80, i / 80).R > 200 && bmp.GetPixel(i % 80, i / 80).G < 100).Select(i => i % 80).ToList();
+                    Assert.NotEmpty(red);
+                    Assert.InRange(red.Average(), 30, 50);
+                }
+            }
+        }
+
         [Fact]
         public void LayerFollowsTheScale()
         {

@@ -40,6 +40,7 @@ namespace PriviZo.LY.CtrlLib.PhotoDIY
             this.panAdorn.Size = new System.Drawing.Size(252, 544);
 
             this.Controls.Add(panAdorn);
+            this.Load += new System.EventHandler(this.PhotoDIYLeftAdorn_Load);
         }
 
         #endregion

@@ -35,6 +35,14 @@ namespace PriviZo.LY.CtrlLib.PhotoDIY
         }
 
         /// <summary>
+        /// 加载时把装饰图片排入面板
+        /// </summary>
+        private void PhotoDIYLeftAdorn_Load(object sender, EventArgs e)
+        {
+            _errorInfo = RenderHelper.AddThumbNails(panAdorn, ZsSourceList, new Size(100, 100), pic_MouseEnter, imgList);
+        }
+
+        /// <summary>
         /// 当图片加入时，指向面板，这样就能使用滚动条滚动
         /// </summary>
         /// <param name="sender"></param>

@@ -40,6 +40,7 @@ namespace PriviZo.LY.CtrlLib.PhotoDIY
             this.panBg.Size = new System.Drawing.Size(252, 544);
 
             this.Controls.Add(panBg);
+            this.Load += new System.EventHandler(this.PhotoDIYLeftBackgroud_Load);
         }
 
         #endregion

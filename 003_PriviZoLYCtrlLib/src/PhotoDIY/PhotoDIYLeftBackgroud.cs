@@ -38,6 +38,14 @@ namespace PriviZo.LY.CtrlLib.PhotoDIY
         }
 
         /// <summary>
+        /// 加载时把背景图片排入面板
+        /// </summary>
+        private void PhotoDIYLeftBackgroud_Load(object sender, EventArgs e)
+        {
+            _errorInfo = RenderHelper.AddThumbNails(panBg, BgSourceList, new Size(100, 100), pic_MouseEnter, imgList);
+        }
+
+        /// <summary>
         /// 当图片加入时，指向面板，这样就能使用滚动条滚动
         /// </summary>
         /// <param name="sender"></param>

@@ -43,9 +43,47 @@ namespace PriviZo.LY.CtrlLib.PhotoDIY
             this.panTabPhoto = new System.Windows.Forms.Panel();
             this.panTabPage = new System.Windows.Forms.Panel();
             this.panTabTemp = new System.Windows.Forms.Panel();
+            // 切分栏在上，右端是收起/展开的图片
+            this.panSplit.BackgroundImage = this.imgSplit;
+            this.panSplit.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panSplit.Height = this.imgAddPhoto1.Height + 6;
+            this.panSplit.Name = "panSplit";
+            this.panSplit.Controls.Add(this.picSplit);
+            this.picSplit.Dock = System.Windows.Forms.DockStyle.Right;
+            this.picSplit.Image = this.imgHide1;
+            this.picSplit.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
+            this.picSplit.Width = this.imgHide1.Width + 12;
+            this.picSplit.Name = "picSplit";
+            // 页签栏：照片、页面、模板
+            this.panMenu.BackgroundImage = this.imgMnuBg;
+            this.panMenu.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Tile;
+            this.panMenu.Dock = System.Windows.Forms.DockStyle.Top;
+            this.panMenu.Height = this.imgMnu.Height;
+            this.panMenu.Name = "panMenu";
+            this.panMenu.Controls.AddRange(new System.Windows.Forms.Control[] { panTabPhoto, panTabPage, panTabTemp });
+            this.panTabPhoto.Name = "panTabPhoto";
+            this.panTabPhoto.Tag = MenuType.TabPhoto;
+            this.panTabPhoto.Text = "照片";
+            this.panTabPage.Name = "panTabPage";
+            this.panTabPage.Tag = MenuType.TabPage;
+            this.panTabPage.Text = "页面";
+            this.panTabTemp.Name = "panTabTemp";
+            this.panTabTemp.Tag = MenuType.TabTemplate;
+            this.panTabTemp.Text = "模板";
+            int x = 10;
+            foreach (System.Windows.Forms.Control tab in this.panMenu.Controls)
+            {
+                tab.Size = this.imgMnu.Size;
+                tab.Location = new System.Drawing.Point(x, 0);
+                x += this.imgMnu.Width + 2;
+                tab.Cursor = System.Windows.Forms.Cursors.Hand;
+                tab.Click += new System.EventHandler(this.panTab_Click);
+                tab.Paint += new System.Windows.Forms.PaintEventHandler(this.panTab_Paint);
+            }
+            this.panContent.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panContent.Name = "panContent";
 
             this.Controls.AddRange(new System.Windows.Forms.Control[]{
-                panTabTemp, panTabPage, panTabPhoto, picSplit, 
                 panContent, 
                 panMenu, panSplit});
 

@@ -23,10 +23,15 @@ namespace PriviZo.LY.CtrlLib.PhotoDIY
             MenuPageAdd,
             MenuPageDel
         }
+        private List<string> _thumbNailsList;
         /// <summary>
-        /// Photo thumbnails for the photo tab; null until set.
+        /// Photo thumbnails for the photo tab; null until set. Setting it shows the photo tab with them.
         /// </summary>
-        public List<string> ThumbNailsList { set; get; }
+        public List<string> ThumbNailsList
+        {
+            set { _thumbNailsList = value; SelectTab(panTabPhoto); }
+            get { return _thumbNailsList; }
+        }
         /// <summary>
         /// Page thumbnails for the page tab; null until set.
         /// </summary>
@@ -87,6 +92,7 @@ namespace PriviZo.LY.CtrlLib.PhotoDIY
             // Fixed starting width, the same as PhotoDIYMenu.
             this.Width = 800;
             CreateSplitMenu();
+            SelectTab(panTabPhoto);
         }
 
         /// <summary>
@@ -94,9 +100,6 @@ namespace PriviZo.LY.CtrlLib.PhotoDIY
         /// </summary>
         private void CreateSplitMenu()
         {
-            panSplit.Dock = DockStyle.Top;
-            panSplit.Height = imgAddPhoto1.Height + 6;
-            panSplit.BackgroundImage = imgSplit;
             PictureBox pic = new PictureBox();
             pic.Tag = MenuType.MenuPhotoAdd;
             pic.Image = imgAddPhoto1;
@@ -108,6 +111,42 @@ namespace PriviZo.LY.CtrlLib.PhotoDIY
             pic.Click += (s, e) => SplitMouseClickEvent?.Invoke(pic, e);
             toolTip1.SetToolTip(pic, "添加照片");
             panSplit.Controls.Add(pic);
+        }
+
+        private void panTab_Click(object sender, EventArgs e)
+        {
+            SelectTab((Control)sender);
+        }
+
+        private void panTab_Paint(object sender, PaintEventArgs e)
+        {
+            Control tab = (Control)sender;
+            TextRenderer.DrawText(e.Graphics, tab.Text, Font, tab.ClientRectangle, ForeColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+        }
+
+        /// <summary>
+        /// 选中页签，在内容区显示它的内容（每个内容只建一次）：照片、页面页签补上列表里新加的缩略图，模板页签是模板选择
+        /// </summary>
+        private void SelectTab(Control tab)
+        {
+            foreach (Control menu in panMenu.Controls)
+            {
+                menu.BackgroundImage = menu == tab ? imgMnuSel : imgMnu;
+            }
+            MenuType type = (MenuType)tab.Tag;
+            UserControl content;
+            if (!dicTabPge.TryGetValue(type.ToString(), out content))
+            {
+                content = type == MenuType.TabTemplate ? new PhotoDIYPageTemplate() : new UserControl { AutoScroll = true };
+                content.Dock = DockStyle.Fill;
+                dicTabPge.Add(type.ToString(), content);
+            }
+            panContent.Controls.Clear();
+            panContent.Controls.Add(content);
+            if (type != MenuType.TabTemplate)
+            {
+                RenderHelper.AddThumbNails(content, type == MenuType.TabPhoto ? ThumbNailsList : PageThumbList, new Size(64, 48), panContent_MouseEnter, null);
+            }
         }
 
         private void panContent_MouseEnter(object sender, EventArgs e)

@@ -22,6 +22,7 @@ namespace PriviZo.LY.CtrlLib.PhotoDIY
             this.panTemp.Name = "panTemp";
 
             this.Controls.Add(panTemp);
+            this.Load += new System.EventHandler(this.PhotoDIYPageTemplate_Load);
         }
 
         #endregion

@@ -46,6 +46,14 @@ namespace PriviZo.LY.CtrlLib.PhotoDIY
         }
 
         /// <summary>
+        /// 加载时把模板缩略图排入面板
+        /// </summary>
+        private void PhotoDIYPageTemplate_Load(object sender, EventArgs e)
+        {
+            _errorInfo = RenderHelper.AddThumbNails(panTemp, ThumbNailsList, new Size(64, 48), pic_MouseEnter, imgList);
+        }
+
+        /// <summary>
         /// 当图片加入时，指向面板，这样就能使用滚动条滚动
         /// </summary>
         /// <param name="sender"></param>

@@ -40,7 +40,7 @@ namespace PriviZo.LY.CtrlLib.PhotoDIY
 
         private void PhotoDIYPageUserPic_Load(object sender, EventArgs e)
         {
-
+            _errorInfo = RenderHelper.AddThumbNails(panUserPic, lstPhotoFile, new Size(82, 82), pic_MouseEnter, null);
         }
 
 

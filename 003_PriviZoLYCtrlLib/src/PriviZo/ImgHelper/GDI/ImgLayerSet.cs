@@ -41,6 +41,11 @@ namespace PriviZo.ImgHelper.GDI
             this.orgWidth = orgWidth;
             this.orgHeight = orgHeight;
             this._dicImg = dicImg;
+            // 每张图片一层，铺满原区域
+            foreach (string key in dicImg.Keys)
+            {
+                lstLayer.Add(new ImgLayerData { ImgDic = dicImg, Key = key, Width = orgWidth, Height = orgHeight });
+            }
             InitializeComponent();
             // UserPaint with AllPaintingInWmPaint and OptimizedDoubleBuffer draws through one back
             // buffer to avoid flicker. SupportsTransparentBackColor must be set before BackColor
