@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
 using log4net;
 using log4net.Appender;
 using PriviZo.LY.Resources;
@@ -74,6 +75,13 @@ namespace PriviZo.LY.Tests
             Assert.False(BaseHelper.HasNewVersion(url));
             File.Delete(path);
             Assert.ThrowsAny<Exception>(() => BaseHelper.HasNewVersion(url));
+        }
+
+        [Fact]
+        public void TooltipTextRecordHoldsItsTextInline()
+        {
+            Type t = typeof(PriviZo.LY.Win32.Struct.NMTTDISPINFO);
+            Assert.Equal(Marshal.OffsetOf(t, "szText").ToInt32() + 160, Marshal.OffsetOf(t, "hinst").ToInt32());
         }
     }
 }

@@ -24,7 +24,7 @@ namespace PriviZo.LY.Utility
         /// <param name="hModule">动态库句柄</param>
         /// <param name="lpProcName">函数名</param>
         [DllImport("kernel32.dll", SetLastError = true)]
-        public static extern int GetProcAddress(IntPtr hModule, string lpProcName);
+        public static extern IntPtr GetProcAddress(IntPtr hModule, string lpProcName);
 
         /// <summary>
         /// 释放动态库

@@ -69,13 +69,13 @@ namespace PriviZo.LY.CtrlLib.ImgGdi
         private int xRct = 8;
         private int yRct = 30;
 
-        private Cursor cursorRota;
-        private Cursor cursorDrag;
-        private Cursor cursorHoriz;
-        private Cursor cursorVert;
-        private Cursor cursorAngleLeft;
-        private Cursor cursorAngleRight;
-        private Cursor cursorMove;
+        private static Cursor cursorRota;
+        private static Cursor cursorDrag;
+        private static Cursor cursorHoriz;
+        private static Cursor cursorVert;
+        private static Cursor cursorAngleLeft;
+        private static Cursor cursorAngleRight;
+        private static Cursor cursorMove;
         /// <summary>
         /// All hit rectangles start empty.
         /// </summary>
@@ -100,15 +100,18 @@ namespace PriviZo.LY.CtrlLib.ImgGdi
         {
             // Hidden until a caller sets IsVisible.
             IsVisible = false;
-            // Each cursor is built once from its bitmap's icon handle and kept for the life of the
-            // layer. Every instance builds its own set.
-            this.cursorRota = new Cursor(imgRotaCur.GetHicon());
-            this.cursorDrag = new Cursor(imgDragCur.GetHicon());
-            this.cursorHoriz = new Cursor(imgHorizCur.GetHicon());
-            this.cursorVert = new Cursor(imgVertCur.GetHicon());
-            this.cursorAngleLeft = new Cursor(imgAngleLeft.GetHicon());
-            this.cursorAngleRight = new Cursor(imgAngleRight.GetHicon());
-            this.cursorMove = new Cursor(imgMoveCur.GetHicon());
+            // Each cursor is built once from its bitmap's icon handle and shared by all layers for
+            // the life of the process, so new layers take no further icon handles.
+            if (cursorRota == null)
+            {
+                cursorRota = new Cursor(imgRotaCur.GetHicon());
+                cursorDrag = new Cursor(imgDragCur.GetHicon());
+                cursorHoriz = new Cursor(imgHorizCur.GetHicon());
+                cursorVert = new Cursor(imgVertCur.GetHicon());
+                cursorAngleLeft = new Cursor(imgAngleLeft.GetHicon());
+                cursorAngleRight = new Cursor(imgAngleRight.GetHicon());
+                cursorMove = new Cursor(imgMoveCur.GetHicon());
+            }
         }
 
         /// <summary>

@@ -59,7 +59,8 @@ namespace PriviZo.LY.Win32.Struct
 
         internal IntPtr lpszText;     // new tooltip text
 
-        internal IntPtr szText;       // new tooltip text
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 80)]
+        internal string szText;       // new tooltip text, held inline
 
         internal IntPtr hinst;        // lpszText is this string resource
 
@@ -68,7 +69,7 @@ namespace PriviZo.LY.Win32.Struct
         internal IntPtr lParam;
 
         /// <summary>
-        /// The flags argument is ignored; every field starts at zero or IntPtr.Zero, so uFlags
+        /// The flags argument is ignored; every field starts at zero, IntPtr.Zero or null, so uFlags
         /// stays 0.
         /// </summary>
         internal NMTTDISPINFO(Int32 flags)
@@ -77,7 +78,7 @@ namespace PriviZo.LY.Win32.Struct
 
             lpszText = IntPtr.Zero;
 
-            szText = IntPtr.Zero;
+            szText = null;
 
             hinst = IntPtr.Zero;
 
