@@ -33,6 +33,7 @@ namespace PriviZo.LY.CtrlLib
         internal static string AddThumbNails(ScrollableControl panel, List<string> sources, Size size, EventHandler mouseEnter, List<Image> imgList)
         {
             string error = "";
+            int cols = Math.Max(1, (panel.ClientSize.Width - 6) / (size.Width + 6));
             foreach (string source in sources ?? new List<string>())
             {
                 if (panel.Controls.ContainsKey(source))
@@ -50,7 +51,6 @@ namespace PriviZo.LY.CtrlLib
                     error += source + ": " + ex.Message + "\r\n";
                     continue;
                 }
-                int cols = Math.Max(1, (panel.ClientSize.Width - 6) / (size.Width + 6));
                 int i = panel.Controls.Count;
                 PictureBox pic = new PictureBox();
                 pic.Name = source;

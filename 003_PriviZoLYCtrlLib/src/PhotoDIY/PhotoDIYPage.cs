@@ -102,12 +102,8 @@ namespace PriviZo.LY.CtrlLib.PhotoDIY
         {
             PictureBox pic = new PictureBox();
             pic.Tag = MenuType.MenuPhotoAdd;
-            pic.Image = imgAddPhoto1;
-            pic.Size = imgAddPhoto1.Size;
+            RenderHelper.SetImageButton(pic, imgAddPhoto1, imgAddPhoto2, imgAddPhoto2);
             pic.Location = new Point(6, 3);
-            pic.Cursor = Cursors.Hand;
-            pic.MouseEnter += (s, e) => pic.Image = imgAddPhoto2;
-            pic.MouseLeave += (s, e) => pic.Image = imgAddPhoto1;
             pic.Click += (s, e) => SplitMouseClickEvent?.Invoke(pic, e);
             toolTip1.SetToolTip(pic, "添加照片");
             panSplit.Controls.Add(pic);
