@@ -30,7 +30,7 @@ namespace PriviZo.LY.Client
         private Dictionary<string, Image> _dicImg;
         #endregion
 
-        private static void old_acctor_mc()
+        private static void InitializeStatics()
         {
             _dicPage = new Dictionary<string, UserControl>();
         }
@@ -42,7 +42,7 @@ namespace PriviZo.LY.Client
         static frmPhotoBookDIY()
         {
             ND91LeYingInfaceClass.Startup();
-            old_acctor_mc();
+            InitializeStatics();
         }
 
         #region

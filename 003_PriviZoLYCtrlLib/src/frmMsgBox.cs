@@ -15,6 +15,7 @@ namespace PriviZo.LY.CtrlLib
     {
         #region 成员
 
+        private const int WM_NCHITTEST = 0x84;
         /// <summary>
         /// Win32 WM_NCHITTEST codes for the borders and corners. Returning one makes Windows treat
         /// that point as a resize edge.
@@ -318,7 +319,7 @@ namespace PriviZo.LY.CtrlLib
         protected override void WndProc(ref Message m)
         {
             base.WndProc(ref m);
-            if (m.Msg == 0x84 && isSizeable)
+            if (m.Msg == WM_NCHITTEST && isSizeable)
             {
                 int lp = m.LParam.ToInt32();
                 Point p = PointToClient(new Point((short)(lp & 0xFFFF), (short)(lp >> 16)));
